@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace MineNo.Controls
+{
+	public class StreamVideoControl : View
+	{
+		public StreamVideoControl ()
+		{
+		}
+	}
+}

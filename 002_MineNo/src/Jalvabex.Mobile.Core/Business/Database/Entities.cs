@@ -1,0 +1,24 @@
+using Newtonsoft.Json;
+
+using SQLite;
+
+using Jalvabex.Foundation.Services;
+
+using Jalvabex.Mobile.Appns;
+using Jalvabex.Mobile.Helpers;
+using Jalvabex.Mobile.UI;
+
+namespace Jalvabex.Mobile.Models
+{
+    #region Endpoint
+    [Table("DataPacketEndpoints")]
+    public class DataPacketEndpointDBItem : EndpointDBItem
+    {
+        #region Constructor
+        public DataPacketEndpointDBItem()
+        {
+        }
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Jalvabex.Mobile.Core.ViewModels;
+using Acr.UserDialogs;
+using XamSvg.Forms;
+using Jalvabex.Mobile.Core.Models;
+
+namespace Jalvabex.Mobile.Core.Pages
+{
+	public class ViewNotificationsPageXaml : BaseContentPage<ViewNotificationsViewModel>
+	{
+		public ViewNotificationsPageXaml()
+		{
+		}
+	}
+}

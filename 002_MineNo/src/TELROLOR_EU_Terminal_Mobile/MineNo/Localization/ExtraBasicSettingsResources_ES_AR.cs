@@ -1,0 +1,30 @@
+namespace MineNo.Localization
+{
+	public class ExtraBasicSettingsResources_ES_AR : ExtraBasicSettingsResources
+	{
+		
+		public override string AutoPowerOffIncorrectValue {
+			get {
+				return "Por favor ingrese un valor mayor a tres";
+			}
+		}
+
+		public override string FadeRateIncorrectValue {
+			get {
+				return "Por favor ingrese un valor mayor a tres";
+			}
+		}
+
+		public override string AutoPowerOffNullValue {
+			get {
+				return "Por favor ingrese un valor";
+			}
+		}
+
+		public override string FadeRateNullValue {
+			get {
+				return "Por favor ingrese un valor";
+			}
+		}
+	}
+}

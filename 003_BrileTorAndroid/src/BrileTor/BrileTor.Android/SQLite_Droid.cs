@@ -1,0 +1,17 @@
+using System;
+using System.IO;
+using Jalvabex.Mobile.Core.Interfaces;
+using SQLite;
+
+namespace MineNo.Droid
+{
+    public class SQLite_Droid : ISQLite
+    {
+        public SQLiteConnection GetConnection()
+        {
+            var dbName = "LocalDBSQLite.db3";
+            var path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), dbName);
+            return new SQLiteConnection(path, storeDateTimeAsTicks: true);
+        }
+    }
+}

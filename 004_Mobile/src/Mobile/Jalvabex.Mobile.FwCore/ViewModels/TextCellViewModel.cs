@@ -1,0 +1,9 @@
+namespace Jalvabex.Mobile.ViewModels
+{
+	public class TextCellViewModel: BaseCellViewModel
+	{
+		public TextCellViewModel() : base()
+		{
+		}
+	}
+}
