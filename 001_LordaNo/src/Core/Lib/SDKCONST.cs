@@ -7,7 +7,6 @@ namespace Com.Lib
 
 		public partial class UserType : Java.Lang.Object {
 
-			static IntPtr id_ctor_Lcom_lib_SDKCONST_;
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lib']/class[@name='SDKCONST.UserType']/constructor[@name='SDKCONST.UserType' and count(parameter)=1 and parameter[1][@type='SDKCONST']]"
 			[Register (".ctor", "(Lcom/lib/SDKCONST;)V", "")]
 			public unsafe UserType (global::Com.Lib.SDKCONST __self) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

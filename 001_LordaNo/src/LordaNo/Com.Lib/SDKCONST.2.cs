@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Lib {
-	[global::Android.Runtime.Register ("com/lib/SDKCONST", DoNotGenerateAcw=true)]
 	public partial class SDKCONST : global::Java.Lang.Object {
 		[global::Android.Runtime.Register ("com/lib/SDKCONST$SDK_OtherFunction", DoNotGenerateAcw=true)]
 		public abstract partial class SDK_OtherFunction : global::Java.Lang.Object {

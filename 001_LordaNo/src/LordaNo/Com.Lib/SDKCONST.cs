@@ -361,7 +361,6 @@ namespace Com.Lib
 
         }
 
-        [Register("com/lib/SDKCONST$SDK_OtherFunction", DoNotGenerateAcw = true)]
         public abstract partial class SDK_OtherFunction : Java.Lang.Object
         {
             static IntPtr SDK_OTHER_ABNORMITY_SEND_EMAIL_jfieldId;

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Com.Lib {
     #region LordaNo
-    [global::Android.Runtime.Register ("com/lib/SDKCONST", DoNotGenerateAcw=true)]
     public partial class SDKCONST : global::Java.Lang.Object {
 
         [global::System.Obsolete ("Use the 'SDK_NetKeyBoardValue' type. This type will be removed in a future release.")]

@@ -7,7 +7,6 @@ namespace Com.Lib
 	public partial class SDKCONST : global::Java.Lang.Object
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.lib']/class[@name='SDKCONST.SDK_NetKeyBoardValue']"
-		[global::Android.Runtime.Register("com/lib/SDKCONST$SDK_NetKeyBoardValue", DoNotGenerateAcw=true)]
 		public abstract partial class SDK_NetKeyBoardValue : global::Java.Lang.Object
 		{
 			static IntPtr SDK_NET_KEY_0_jfieldId;
