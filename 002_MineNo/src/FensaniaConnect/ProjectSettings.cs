@@ -29,7 +29,7 @@ namespace Jalvabex.Mobile.Appns
         public override string ApplicationName { get { return "FensaniaConnect"; } }
 
         // Make sure you call each help page as all lower case.
-        public override string HelpPrefix { get { return "https://help.vendor.example/Help/"; } }
+        public override string HelpPrefix { get { return Environment.GetEnvironmentVariable("HOMECLOUD_HELP_PREFIX") ?? "https://help.vendor.example/Help/"; } }
 
         // Cloud Tokens
         public override string CloudApplicationToken { get { return "<CLOUD_APPLICATION_TOKEN>"; } }
@@ -39,9 +39,9 @@ namespace Jalvabex.Mobile.Appns
         public override string MRGesturesKey { get { return "<MR_GESTURES_LICENSE_KEY>"; } }
 
         // Cloud endpoints
-        public override string CloudUrlPrefix { get { return "https://services.vendor.example/1.0/"; } }
+        public override string CloudUrlPrefix { get { return Environment.GetEnvironmentVariable("HOMECLOUD_URL_PREFIX") ?? "https://services.vendor.example/1.0/"; } }
         public override string CloudIPAddress { get { return "203.0.113.10"; } }
-        public override string CloudFirmwareUrl { get { return "http://downloads.vendor.example/"; } }
+        public override string CloudFirmwareUrl { get { return Environment.GetEnvironmentVariable("HOMECLOUD_FIRMWARE_URL") ?? "http://downloads.vendor.example/"; } }
         public override string CloudFirmwareZipFile { get { return "Firmware.FensaniaConnect.zip"; } }
 
         // Capabilities

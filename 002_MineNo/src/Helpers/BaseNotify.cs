@@ -36,7 +36,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 		}
 
 
-        public virtual void OnPropertyChanged(string propertyName)
+        public virtual void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
             PropertyChangedEventHandler changed = PropertyChanged;
             if (changed == null)

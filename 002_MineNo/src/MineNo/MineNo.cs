@@ -7,19 +7,14 @@ using PushNotification.Plugin.Abstractions;
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Business;
-using Jalvabex.Mobile.Const;
 using Jalvabex.Mobile.Core;
-using Jalvabex.Mobile.Core.Ctrl;
 using Jalvabex.Mobile.Core.Interfaces;
 using Jalvabex.Mobile.Core.Pages;
-using Jalvabex.Mobile.Core.Services;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Data;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Models;
-using Jalvabex.Mobile.Responses;
-using Jalvabex.Mobile.Types;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -353,7 +348,7 @@ namespace Jalvabex.Mobile.Appns
             }
         }
 
-        public static string UDP_SolidDeviceLocalIP { get { return "10.10.100.254"; } }
+        public static string UDP_SolidDeviceLocalIP { get { return Environment.GetEnvironmentVariable("DEVICE_SETUP_ADDRESS") ?? "10.10.100.254"; } }
 
         private static string platformInformation = "";
         public static bool IsTablet

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using Newtonsoft.Json;
-using Jalvabex.Foundation.Helpers;
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Business;

@@ -3,15 +3,10 @@ using Xamarin.Forms.Xaml;
 
 using Acr.UserDialogs;
 
-using Jalvabex.Mobile.Over;
-using Jalvabex.Minions.Interfaces;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Controls;
-using Jalvabex.Foundation.Enums;
-using Jalvabex.Foundation.Device;
 using Jalvabex.Foundation.Services;
-using Jalvabex.Foundation.Converters;
 using Jalvabex.Mobile.ViewModels;
 using Jalvabex.Mobile.Core.Utilities;
 

@@ -3,16 +3,11 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Jalvabex.Mobile.Controls;
 using Jalvabex.Mobile.Core.Controls;
-using Jalvabex.Mobile.Messages;
 using Acr.UserDialogs;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
-using Jalvabex.Mobile.Core.DeviceConfigurationCommunication.JsonMessages;
 using Jalvabex.Mobile.Appns;
-using Jalvabex.Mobile.Core.Exceptions;
-using Jalvabex.Core.Models;
-using Jalvabex.Mobile.Popups;
 using Jalvabex.Foundation.Services;
 
 namespace Jalvabex.Mobile.Core.Pages

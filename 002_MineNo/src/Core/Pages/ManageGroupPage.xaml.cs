@@ -8,7 +8,6 @@ using Acr.UserDialogs;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Controls;
-using Jalvabex.Mobile.Over;
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.ViewModels;
 using Jalvabex.Mobile.Core.Controls;
@@ -16,7 +15,6 @@ using Jalvabex.Mobile.Core.Utilities;
 
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Behaviors;
-using Jalvabex.Mobile.Core.SubPages;
 
 namespace Jalvabex.Mobile.Core.Pages
 {

@@ -1,15 +1,9 @@
 using Acr.UserDialogs;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Behaviors;
-using Jalvabex.Mobile.Core.Constants;
-using Jalvabex.Mobile.Core.Enums;
-using Jalvabex.Mobile.Core.Controllers;
-using Jalvabex.Mobile.Core.Messages;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Helpers;
-using Jalvabex.Mobile.Interfaces;
 using Jalvabex.Mobile.Localization;
-using Jalvabex.Mobile.PackagesDT;
 using Jalvabex.Mobile.PageModels;
 using Jalvabex.Mobile.ViewCells;
 using Jalvabex.Mobile.ViewModels;

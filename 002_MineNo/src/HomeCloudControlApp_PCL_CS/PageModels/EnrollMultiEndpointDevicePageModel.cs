@@ -15,7 +15,6 @@ using Jalvabex.Mobile.PageModels;
 using Jalvabex.Mobile.ViewModels;
 using Xamarin.Forms;
 using Jalvabex.Mobile.Models;
-using Jalvabex.Mobile.ViewModels.NewUIViewModels;
 
 
 namespace Jalvabex.Mobile.PageModels
@@ -668,7 +667,7 @@ namespace Jalvabex.Mobile.PageModels
 				SelectedModelInstructionsText = StringResources.Instance.DevicesPage.HPA4970_Enroll_InstructionsForZigbeeEnrollToNetwork;
 
 				// Starts the process to increment the progress.				
-				Device.StartTimer(TimeSpan.FromSeconds(1), () =>
+				Xamarin.Forms.Device.StartTimer(TimeSpan.FromSeconds(1), () =>
 				{
 					ProgressBarValue = ((double)IncValueForTimer) / Convert.ToDouble(ACKTimeOutSeconds);
 					IncValueForTimer++;

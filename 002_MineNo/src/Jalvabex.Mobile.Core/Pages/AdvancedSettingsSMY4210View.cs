@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using Jalvabex.Mobile.Core.Views;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Controls;
-using Jalvabex.Mobile.Propel.Controls;
 
 namespace Jalvabex.Mobile.Core.Pages
 {

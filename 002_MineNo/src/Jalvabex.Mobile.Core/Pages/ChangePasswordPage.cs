@@ -2,7 +2,6 @@ using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Behaviors;
 using Jalvabex.Mobile.Controls;
-using Jalvabex.Mobile.Controls.Views;
 using Jalvabex.Mobile.Core.ViewModels;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;

@@ -1,7 +1,6 @@
 using Jalvabex.Mobile.Business;
 using Jalvabex.Mobile.Core.Interfaces;
 using Jalvabex.Mobile.Core.ViewModels;
-using Jalvabex.Mobile.Foundation.Requests;
 using Jalvabex.Mobile.Helpers;
 using System;
 using System.Threading.Tasks;

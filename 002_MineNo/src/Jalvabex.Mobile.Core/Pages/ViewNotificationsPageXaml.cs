@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Jalvabex.Mobile.Core.ViewModels;
 using Acr.UserDialogs;
 using XamSvg.Forms;
-using Jalvabex.Mobile.Core.Models;
 
 namespace Jalvabex.Mobile.Core.Pages
 {

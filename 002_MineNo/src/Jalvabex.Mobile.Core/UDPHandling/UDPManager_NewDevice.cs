@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Jalvabex.Mobile.Appns;
-using Jalvabex.Mobile.Assets;
 using Jalvabex.Mobile.Core.Utilities;
 using Xamarin.Forms;
 using Jalvabex.Mobile.Core.Interfaces;
@@ -63,7 +62,7 @@ namespace Jalvabex.Mobile.Core.UDPHandling
         {
             try
             {
-                return UDPClient.SendToAndReadSync(cmd.GetBytes(), "10.10.100.255", PortClient);
+                return UDPClient.SendToAndReadSync(cmd.GetBytes(), SetupBroadcastIPAddress, PortClient);
             }
             catch (Exception)
             {
@@ -75,7 +74,7 @@ namespace Jalvabex.Mobile.Core.UDPHandling
         {
             try
             {
-                UDPClient.SendToAsync(cmd.GetBytes(), "10.10.100.255", PortClient);
+                UDPClient.SendToAsync(cmd.GetBytes(), SetupBroadcastIPAddress, PortClient);
             }
             catch (Exception)
             {

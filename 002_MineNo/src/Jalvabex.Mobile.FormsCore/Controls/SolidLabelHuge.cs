@@ -21,7 +21,7 @@ namespace Jalvabex.Mobile.Core.Controls
       TextColor   = MineNolication.GrayColorForLabels;
     }
   }
-  public class SolidLabelMedium : Label
+  public class SolidLabelMedium : SolidLabelBase
   {
     public SolidLabelMedium()
     {
@@ -29,7 +29,7 @@ namespace Jalvabex.Mobile.Core.Controls
       TextColor   = MineNolication.GrayColorForLabels;
     }
   }
-  public class SolidLabelSmall : Label
+  public class SolidLabelSmall : SolidLabelBase
   {
     public SolidLabelSmall()
     {

@@ -1,5 +1,4 @@
 using Jalvabex.Foundation.Services;
-using Jalvabex.Foundation.Services.IO;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;

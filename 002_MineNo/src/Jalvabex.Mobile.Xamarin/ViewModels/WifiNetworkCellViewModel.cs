@@ -1,4 +1,3 @@
-using Jalvabex.Foundation.Services.IO;
 using System;
 
 namespace Jalvabex.Mobile.ViewModels

@@ -90,7 +90,7 @@ namespace Jalvabex.Mobile.Core.Pages
                 btnMenu.HeightRequest = btnMenu.WidthRequest;
             }
 
-            if (Device.OS == TargetPlatform.iOS)
+            if (Xamarin.Forms.Device.OS == TargetPlatform.iOS)
             {
                 btnMenu.TranslationY = 10;
                 lblTitle.TranslationY = 10;
@@ -100,7 +100,7 @@ namespace Jalvabex.Mobile.Core.Pages
             DoOnAppearing = true;
 
             MessagingCenter.Subscribe<MainViewModel>(this, model.ListOfEntitiesWasUpdated, (sender) => {
-                Device.BeginInvokeOnMainThread(() =>
+                Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                 {
                     IsRefreshingEntities = true;
                     UpdateListOfEntitiesAfterDataPacket();
@@ -154,7 +154,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
         void ResizeSVGImagesForiOS()
         {
-            if (Device.OS == TargetPlatform.iOS)
+            if (Xamarin.Forms.Device.OS == TargetPlatform.iOS)
             {
                 btnMenu.Svg = null;
                 imgMenuHome.Svg = null;
@@ -261,7 +261,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
             SetMappingForNotificationIcon(false);
 
-            if (Device.OS == TargetPlatform.iOS)
+            if (Xamarin.Forms.Device.OS == TargetPlatform.iOS)
             {
                 lyMenuContainer_Top.Padding = new Thickness(15, 35, 5, 10);
             }
@@ -307,11 +307,11 @@ namespace Jalvabex.Mobile.Core.Pages
 
             if (ProjectSettings.Instance.HasUsageRecordsMenuOption)
             {
-                lyOptionsContainer.HeightRequest = Device.OnPlatform<int>(174, 196, 196);
+                lyOptionsContainer.HeightRequest = Xamarin.Forms.Device.OnPlatform<int>(174, 196, 196);
             }
             else
             {
-                lyOptionsContainer.HeightRequest = Device.OnPlatform<int>(126, 148, 148);
+                lyOptionsContainer.HeightRequest = Xamarin.Forms.Device.OnPlatform<int>(126, 148, 148);
             }
 
             lvHomesAndGroups.HeightRequest = MobileDeviceHelper.Instance.ScreenHeightSize - lyMenuContainer_Top.HeightRequest - lyOptionsContainer.HeightRequest;
@@ -620,7 +620,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
         void UpdateEndpointsAndScenesOnMainList(bool fullReload)
         {
-            Device.StartTimer(TimeSpan.FromMilliseconds(500), () =>
+            Xamarin.Forms.Device.StartTimer(TimeSpan.FromMilliseconds(500), () =>
             {       
 				if (model.EndpointsWereChanged)
 				{
@@ -711,7 +711,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
         void ShowMenu()
         {
-            Device.BeginInvokeOnMainThread(() => {
+            Xamarin.Forms.Device.BeginInvokeOnMainThread(() => {
                 if (IsRefreshingEntities || IsMenuShowing == true)
                 {
                     return;
@@ -733,7 +733,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
         void HideMenu()
         {
-            Device.BeginInvokeOnMainThread(() => {
+            Xamarin.Forms.Device.BeginInvokeOnMainThread(() => {
                 if (IsMenuShowing == true)
                 {
                     if (MineNolication.IsTablet == false && IsShowingGroups == false)
@@ -971,13 +971,13 @@ namespace Jalvabex.Mobile.Core.Pages
 
                     if (answer.Equals(okText))
                     {
-                        if (Device.OS == TargetPlatform.Android)
+                        if (Xamarin.Forms.Device.OS == TargetPlatform.Android)
                         {
-                            Device.OpenUri(new Uri(ProjectSettings.Instance.PlayStoreLink));
+                            Xamarin.Forms.Device.OpenUri(new Uri(ProjectSettings.Instance.PlayStoreLink));
                         }
-                        else if (Device.OS == TargetPlatform.iOS)
+                        else if (Xamarin.Forms.Device.OS == TargetPlatform.iOS)
                         {
-                            Device.OpenUri(new Uri(ProjectSettings.Instance.iTunesLink));
+                            Xamarin.Forms.Device.OpenUri(new Uri(ProjectSettings.Instance.iTunesLink));
                         }
 
                         await model.UpdateRemindToAssess();
@@ -1009,7 +1009,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
             if (!answer) return;
 
-            Device.OpenUri(new Uri(ProjectSettings.Instance.MoreInfoLink));
+            Xamarin.Forms.Device.OpenUri(new Uri(ProjectSettings.Instance.MoreInfoLink));
             await model.UpdateShowUpdatesPopUp();
         }
 

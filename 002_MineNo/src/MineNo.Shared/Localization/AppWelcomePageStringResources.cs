@@ -24,14 +24,14 @@ namespace Jalvabex.Mobile.Localization
 			get;
 		}
 
-		public abstract string Page2_l1
+		public virtual string Page2_l1
 		{
-			get;
+			get { return ""; }
 		}
 
-		public abstract string Page3_l1
+		public virtual string Page3_l1
 		{
-			get;
+			get { return ""; }
 		}
 
 		#endregion

@@ -175,7 +175,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
 
 			MessagingCenter.Subscribe<ManageDeviceConfigurationBaseClass>(this, "CloseCallingPage", (sender) => {
-				Device.BeginInvokeOnMainThread(async () => {
+				Xamarin.Forms.Device.BeginInvokeOnMainThread(async () => {
 					await this.CloseThisPage();
 				});
 			});

@@ -433,14 +433,14 @@ namespace Jalvabex.Mobile.Core.Pages
 
         public class EndpointsView : ContentView
         {
-            HeaderForToolbarListView headerForEndpoints;
+            Jalvabex.Mobile.Core.Views.HeaderForToolbarListView headerForEndpoints;
 
             EventHandler OnNewEndpoint;
             EventHandler OnEditEndpoint;
 
             public EndpointsView(double heightForView, EventHandler onNewEndpoint, EventHandler onEditEndpoint)
             {
-                headerForEndpoints = new HeaderForToolbarListView();
+                headerForEndpoints = new Jalvabex.Mobile.Core.Views.HeaderForToolbarListView();
                 headerForEndpoints.Initialize(OnToolbarButtonClicked);
 
                 CustomListView lvEndpoints = new CustomListView()
@@ -490,7 +490,7 @@ namespace Jalvabex.Mobile.Core.Pages
                     model.ToolbarButtonsAreEnabled = true;
                     if (btnSender.ClassId == "Add")
                     {
-                        Device.BeginInvokeOnMainThread(() =>
+                        Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                         {
                             if (btnSender.ClassId == "Add")
                             {
@@ -501,7 +501,7 @@ namespace Jalvabex.Mobile.Core.Pages
                     }
                     else if (btnSender.ClassId == "Edit")
                     {
-                        Device.BeginInvokeOnMainThread(() =>
+                        Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                         {
                             OnEditEndpoint?.Invoke(this, null);
                             model.DeselectItemsOnEndpointsList();
@@ -512,7 +512,7 @@ namespace Jalvabex.Mobile.Core.Pages
                     }
                     else if (btnSender.ClassId == "Delete")
                     {
-                        Device.BeginInvokeOnMainThread(async () =>
+                        Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                         {
                             if (await UserDialogsHelper.ConfirmDialog("", StringResources.Instance.ScenesPage.PromptDeleteEndpoint, "", ""))
                             {
@@ -530,7 +530,7 @@ namespace Jalvabex.Mobile.Core.Pages
         {
             ManageSceneProgrammingPage pManageSceneProgrammingPage;
 
-            HeaderForToolbarListView headerForProgramming;
+            Jalvabex.Mobile.Core.Views.HeaderForToolbarListView headerForProgramming;
 
             SolidSegmentedButton btnProgramming;
             SolidSegmentedButton btnGeofencing;
@@ -543,7 +543,7 @@ namespace Jalvabex.Mobile.Core.Pages
                     HorizontalOptions = LayoutOptions.FillAndExpand,
                     VerticalOptions = LayoutOptions.FillAndExpand
                 };
-                headerForProgramming = new HeaderForToolbarListView();
+                headerForProgramming = new Jalvabex.Mobile.Core.Views.HeaderForToolbarListView();
                 headerForProgramming.Initialize(OnToolbarButtonClicked);
 
                 lvProgramming.ItemTemplate = new DataTemplate(typeof(TextViewCell));
@@ -690,7 +690,7 @@ namespace Jalvabex.Mobile.Core.Pages
                     model.ToolbarButtonsAreEnabled = true;
                     if (btnSender.ClassId == "Add" || btnSender.ClassId == "Edit")
                     {
-                        Device.BeginInvokeOnMainThread(async () =>
+                        Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                         {
                             if (btnSender.ClassId == "Add")
                             {
@@ -706,7 +706,7 @@ namespace Jalvabex.Mobile.Core.Pages
                     }
                     else if (btnSender.ClassId == "Delete")
                     {
-                        Device.BeginInvokeOnMainThread(async () =>
+                        Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                         {
                             if (await UserDialogsHelper.ConfirmDialog("", StringResources.Instance.ScenesPage.PromptDeleteProgramming, "", ""))
                             {

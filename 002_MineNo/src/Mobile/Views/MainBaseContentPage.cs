@@ -5,7 +5,6 @@ using Xamarin.Forms;
 
 using Jalvabex.Mobile;
 using Jalvabex.Mobile.Core.ViewModels;
-using Jalvabex.Mobile.Extensions;
 using Jalvabex.Mobile.Views;
 
 

@@ -24,14 +24,14 @@ namespace Jalvabex.Mobile.DeviceModels
         public abstract string ModelDescription { get; }
         public abstract string ImageName { get; }
 
-        public virtual Device CreateDefaultDevice(long homeid, string description, string deviceModel, string firmwareVersion, string address)
+        public virtual Jalvabex.Foundation.Services.Device CreateDefaultDevice(long homeid, string description, string deviceModel, string firmwareVersion, string address)
         {
             return CreateDefaultDevice(homeid, description, deviceModel, firmwareVersion, address, "", "");
         }
 
-        public virtual Device CreateDefaultDevice(long homeid, string description, string deviceModel, string firmwareVersion, string address, string username, string password)
+        public virtual Jalvabex.Foundation.Services.Device CreateDefaultDevice(long homeid, string description, string deviceModel, string firmwareVersion, string address, string username, string password)
         {
-            Device device = new Device
+            Jalvabex.Foundation.Services.Device device = new Jalvabex.Foundation.Services.Device
             {
                 HomeID = homeid,
                 Description = description,

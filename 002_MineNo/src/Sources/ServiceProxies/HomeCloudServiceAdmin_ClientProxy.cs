@@ -1,5 +1,4 @@
 using Jalvabex.Foundation.Common.WebServices;
-using Jalvabex.Foundation.DataContracts;
 namespace Jalvabex.Foundation.Services
 {
 public class HomeCloudServiceAdmin_ClientProxy : WSClientProxyJson

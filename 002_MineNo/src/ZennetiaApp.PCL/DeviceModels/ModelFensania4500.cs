@@ -1,7 +1,5 @@
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.Appns;
-using Jalvabex.Mobile.Ble;
-using Jalvabex.Mobile.Database;
 using Jalvabex.Mobile.DeviceModels;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;

@@ -3,7 +3,6 @@ namespace Jalvabex.Foundation.Services
     using Jalvabex.Foundation.Common.WebServices;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using Jalvabex.Foundation.Services.ResponseContracts;
 
 
     public class HomeCloudCommandService_ClientProxy : WSClientProxyJson

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Java.Net;
 using Jalvabex.Mobile.Core.Interfaces;
+[assembly: Xamarin.Forms.Dependency(typeof(MineNo.Droid.Connectivity_Droid))]
 
 namespace MineNo.Droid
 {

@@ -4,6 +4,7 @@ using System.IO;
 using Android.Webkit;
 using MineNo.Models;
 using Jalvabex.Mobile.Core.Interfaces;
+[assembly: Xamarin.Forms.Dependency(typeof(MineNo.Droid.FileManagement_Droid))]
 
 namespace MineNo.Droid
 {

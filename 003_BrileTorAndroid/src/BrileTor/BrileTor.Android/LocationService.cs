@@ -100,7 +100,7 @@ namespace MineNo.Droid
                 NotificationManager notificationManager = this.GetSystemService(Context.NotificationService) as NotificationManager;
 
                 int NotificationID = GetNotificationID(HomeID, Event);
-                var cancelNotification = GetNotificationID(HomeID, Event == HomeGeoEvent.Entered ? HomeGeoEvent.Left : HomeGeoEvent.Entered);
+                var cancelNotification = GetNotificationID(HomeID, Event == HomeGeoEvent.ArrivingHome ? HomeGeoEvent.ExitingHome : HomeGeoEvent.ArrivingHome);
 
                 var newIntent = new Intent(this, typeof(MainActivity));
                 newIntent.PutExtra("GeoNotification", true);
@@ -141,7 +141,7 @@ namespace MineNo.Droid
             if (LocManager == null)
             {
                 var dbConnection = new SQLite_Droid().GetConnection();
-                LocManager = new SolidLocationManager(EnumManager.DatabaseMode.SQLite, dbConnection, this);
+                LocManager = new SolidLocationManager(MAX_INTERVAL / 60000, dbConnection, this);
             }
 
             handler = new Handler();
@@ -229,10 +229,10 @@ namespace MineNo.Droid
         {
             NotificationManager notificationManager = this.GetSystemService(Context.NotificationService) as NotificationManager;
 
-            int NotificationID = GetNotificationID(homeID, HomeGeoEvent.Entered);
+            int NotificationID = GetNotificationID(homeID, HomeGeoEvent.ArrivingHome);
             notificationManager.Cancel(NotificationID);
 
-            int NotificationID2 = GetNotificationID(homeID, HomeGeoEvent.Left);
+            int NotificationID2 = GetNotificationID(homeID, HomeGeoEvent.ExitingHome);
             notificationManager.Cancel(NotificationID2);
 
         }

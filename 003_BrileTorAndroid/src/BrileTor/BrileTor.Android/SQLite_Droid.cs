@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Jalvabex.Mobile.Core.Interfaces;
 using SQLite;
+[assembly: Xamarin.Forms.Dependency(typeof(MineNo.Droid.SQLite_Droid))]
 
 namespace MineNo.Droid
 {

@@ -3,6 +3,7 @@ using Jalvabex.Mobile.Core.Interfaces;
 using Java.Util;
 using System.Threading;
 using System.Runtime.CompilerServices;
+[assembly: Xamarin.Forms.Dependency(typeof(MineNo.Droid.Utils_Droid))]
 
 namespace MineNo.Droid
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Android.Content;
 using Android.Net.Wifi;
 using Jalvabex.Mobile.Core.Interfaces;
+[assembly: Xamarin.Forms.Dependency(typeof(MineNo.Droid.WifiManager_Droid))]
 
 namespace MineNo.Droid
 {

@@ -1,4 +1,3 @@
-using Jalvabex.Mobile.BaseClasses;
 using Jalvabex.Mobile.Controls;
 using Jalvabex.Mobile.FormsPopup;
 using Jalvabex.Mobile.Helpers;

@@ -1,4 +1,3 @@
-using Jalvabex.Mobile.BaseClasses;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Resources;
 using System;

@@ -143,7 +143,7 @@ namespace Jalvabex.Mobile.PageModels
 
 
 
-        public virtual void OnPropertyChanged(string propertyName)
+        public virtual void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
             PropertyChangedEventHandler changed = this._propertyChanged;
             if (changed != null)

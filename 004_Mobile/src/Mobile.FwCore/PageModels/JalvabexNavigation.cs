@@ -166,7 +166,7 @@ namespace Jalvabex.Mobile.PageModels
         }
 
 
-        public Task PushPageFromModel<T>(bool modal, object initData = null)
+        public Task PushPageFromModel<T>(bool modal = true, object initData = null)
         {
             return PushPageFromModelPrivate(typeof(T), modal, initData);
         }

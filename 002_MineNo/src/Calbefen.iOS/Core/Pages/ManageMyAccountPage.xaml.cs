@@ -329,7 +329,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
             MessagingCenter.Subscribe<ChangePasswordPage>(this, "PasswordWasChanged", (sender) =>
             {
-                Device.BeginInvokeOnMainThread(() =>
+                Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                 {
                     segmentedControl.OnItemClicked -= OnSegmentedButtonClicked;
                     toolBar.HideAllButtons();

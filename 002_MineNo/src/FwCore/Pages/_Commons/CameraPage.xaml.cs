@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Core.Pages;
 using Jalvabex.Mobile.Helpers;
-using Jalvabex.Mobile.Helpers.Alerts;
 using Jalvabex.Mobile.Core.Controls;
 
 namespace Jalvabex.Mobile.Pages

@@ -1,8 +1,6 @@
 using Acr.UserDialogs;
-using Jalvabex.Mobile.Core.Components;
 using Jalvabex.Mobile.Core.Controls;
 using Jalvabex.Mobile.Core.Interfaces;
-using Jalvabex.Mobile.Core.Skins;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Core.ViewModels;
 using Jalvabex.Mobile.Localization;
@@ -13,7 +11,6 @@ using Jalvabex.Mobile.Helpers;
 
 using System.Threading.Tasks;
 using System;
-using Jalvabex.Mobile.Core.ViewModels.Providers;
 using Jalvabex.Foundation.Services;
 
 namespace Jalvabex.Mobile.Core.Pages

@@ -6,7 +6,6 @@ using Jalvabex.Foundation.Services;
 
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Helpers;
-using Jalvabex.Mobile.UI;
 
 namespace Jalvabex.Mobile.Models
 {

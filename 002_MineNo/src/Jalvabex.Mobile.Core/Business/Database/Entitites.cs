@@ -7,7 +7,6 @@ using SQLite;
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Helpers;
-using Jalvabex.Mobile.UI;
 
 namespace Jalvabex.Mobile.Models
 {

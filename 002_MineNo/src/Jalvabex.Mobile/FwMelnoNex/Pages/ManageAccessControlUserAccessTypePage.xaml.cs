@@ -1,6 +1,4 @@
 using Jalvabex.Mobile.Core.Controls;
-using Jalvabex.Mobile.Facade;
-using Jalvabex.Mobile.Globalization;
 using Jalvabex.Mobile.ViewModels;
 using Jalvabex.Mobile.Views;
 using System;

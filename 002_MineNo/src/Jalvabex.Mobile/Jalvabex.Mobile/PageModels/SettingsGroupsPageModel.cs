@@ -12,7 +12,6 @@ using Jalvabex.Mobile.ViewModels;
 using Jalvabex.Mobile.Controls;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Appns;
-using Jalvabex.Mobile.Core.Extensions;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Business;
 

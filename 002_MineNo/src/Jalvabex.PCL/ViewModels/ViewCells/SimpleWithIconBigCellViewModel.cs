@@ -1,5 +1,4 @@
 using System;
-using Jalvabex.Mobile.Core.Models;
 using Jalvabex.Mobile.Core.ViewModels;
 
 namespace Jalvabex.Mobile.Core.ViewModels

@@ -3,7 +3,6 @@ using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Behaviors;
 using Jalvabex.Mobile.Controls;
 using Jalvabex.Mobile.Core.Controls;
-using Jalvabex.Mobile.Core.Model;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Core.ViewModels;
 using Jalvabex.Mobile.Helpers;

@@ -5,7 +5,6 @@ using Jalvabex.Mobile.Business;
 using Jalvabex.Mobile.Core.Pages;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.DeviceModels;
-using Jalvabex.Mobile.ExternalService;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Models;

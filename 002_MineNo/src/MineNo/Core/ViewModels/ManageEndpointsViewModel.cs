@@ -15,7 +15,6 @@ using Jalvabex.Mobile.ViewModels;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Jalvabex.Mobile.Core.Utilities;
-using Jalvabex.Mobile.ExternalService;
 
 namespace Jalvabex.Mobile.Core.ViewModels
 {

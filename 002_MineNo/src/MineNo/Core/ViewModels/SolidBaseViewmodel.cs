@@ -10,7 +10,6 @@ namespace Jalvabex.Mobile.Core.ViewModels
 		using Localization;
 		using Models;
 		using PushNotification.Plugin;
-		using Utils;
 		using Xamarin.Forms;
 		using System.Collections.Generic;
 		using System.Threading.Tasks;
@@ -225,7 +224,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 					if (null != response.Devices)
 					{
 						deviceList = new List<DeviceDBItem>();
-						foreach (Device deviceContractObject in response.Devices)
+						foreach (Jalvabex.Foundation.Services.Device deviceContractObject in response.Devices)
 						{
 							deviceList.Add(EntityDevicesHelper.DeviceToDeviceDBItem(deviceContractObject, MineNolication.Database.CurrentHome.HomeID));
 						}

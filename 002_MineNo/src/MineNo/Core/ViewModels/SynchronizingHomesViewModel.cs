@@ -9,7 +9,6 @@ namespace Jalvabex.Mobile.Core.ViewModels
 		using Helpers;
 		using Localization;
 		using Models;
-		using Utils;
 		using System.Threading.Tasks;
 
 		public class SynchronizingHomesViewModel : SolidBaseViewModel

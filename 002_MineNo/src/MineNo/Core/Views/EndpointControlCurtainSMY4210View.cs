@@ -5,10 +5,8 @@ using XamSvg.XamForms;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Core.Controls;
 using Jalvabex.Mobile.Localization;
-using Jalvabex.Mobile.Messages;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.DeviceModels;
-using Jalvabex.Mobile.Models.Fmw;
 using Jalvabex.Mobile.Helpers;
 
 namespace Jalvabex.Mobile.Core.Views

@@ -1,5 +1,4 @@
 using Jalvabex.Foundation.Services;
-using Jalvabex.Mobile.Exceptions;
 
 namespace Jalvabex.Mobile.Helpers
 {

@@ -13,7 +13,6 @@ using Jalvabex.Mobile.Helpers;
 using Xamarin.Forms;
 using System;
 using Jalvabex.Mobile.DeviceModels;
-using Jalvabex.Mobile.DependencyServices;
 
 namespace Jalvabex.Mobile.Core.ViewModels
 {

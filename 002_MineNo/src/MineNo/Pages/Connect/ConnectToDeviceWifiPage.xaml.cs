@@ -2,8 +2,6 @@ using System;
 using Jalvabex.Mobile.Core.ViewModels;
 using Xamarin.Forms;
 using Jalvabex.Mobile.Controls;
-using Jalvabex.Mobile.Core.Common;
-using Jalvabex.Mobile.Core.PropertyChanged;
 using Jalvabex.Mobile.Core.ViewModels;
 using Jalvabex.Mobile.Localization;
 using Xamarin.Forms;

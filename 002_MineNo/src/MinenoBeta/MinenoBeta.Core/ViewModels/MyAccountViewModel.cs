@@ -6,7 +6,6 @@ using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Business;
-using Jalvabex.Mobile.Utils;
 using Jalvabex.Mobile.Models;
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.ViewModels;

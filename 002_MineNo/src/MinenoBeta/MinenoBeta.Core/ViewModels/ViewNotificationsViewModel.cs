@@ -11,7 +11,6 @@ using Jalvabex.Mobile.Views;
 using Jalvabex.Mobile.Business;
 using Jalvabex.Mobile.Models;
 using Jalvabex.Foundation.Services;
-using Jalvabex.Mobile.Utils;
 
 namespace Jalvabex.Mobile.Core.ViewModels
 {

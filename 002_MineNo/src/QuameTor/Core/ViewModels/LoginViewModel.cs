@@ -327,7 +327,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
         {
             MobileDeviceInformation mobileInfo = new MobileDeviceInformation();
 
-            switch (Device.OS)
+            switch (Xamarin.Forms.Device.OS)
             {
                 case TargetPlatform.iOS:
                     mobileInfo.SO = "iOS";

@@ -7,7 +7,6 @@ using Jalvabex.Mobile.Controls;
 using Jalvabex.Mobile.Core.ViewModels;
 using System.Windows.Input;
 using Xamarin.Forms.Xaml;
-using Jalvabex.Mobile.Abstract;
 using System.Threading.Tasks;
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.Core.Utilities;
@@ -541,7 +540,7 @@ namespace Jalvabex.Mobile.Core.Views
 
         }
 
-        protected override void OnPropertyChanged(string propertyName)
+        protected override void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
             base.OnPropertyChanged(propertyName);
 

@@ -1,8 +1,6 @@
 namespace Jalvabex.Foundation.Services
 {
-    using Jalvabex.Foundation.Contracts;
     using Jalvabex.Foundation.Common.WebServices;
-    using Jalvabex.Foundation.Common.Lib_Mobile;
     using System.Collections.Generic;
     
     /// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Input;
 using XamSvg.XamForms;
 
 using Xamarin.Forms;
-using Jalvabex.Mobile.Core.Models;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Helpers;
 

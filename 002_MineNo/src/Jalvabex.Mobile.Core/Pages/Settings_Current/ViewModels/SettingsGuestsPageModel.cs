@@ -13,8 +13,6 @@ using Jalvabex.Mobile.Core.Pages;
 using Jalvabex.Mobile.Models;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
-using Jalvabex.Mobile.Navigation;
-using Jalvabex.Mobile.UI;
 
 namespace Jalvabex.Mobile.PageModels
 {

@@ -13,8 +13,6 @@ using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Models;
-using Jalvabex.Mobile.UI;
-using Jalvabex.Mobile.Navigation;
 
 namespace Jalvabex.Mobile.PageModels
 {

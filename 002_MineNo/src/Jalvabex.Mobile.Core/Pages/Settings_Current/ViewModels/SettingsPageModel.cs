@@ -12,8 +12,6 @@ using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Models;
-using Jalvabex.Mobile.UI;
-using Jalvabex.Mobile.Navigation;
 using Jalvabex.Mobile.Core.Utilities;
 
 namespace Jalvabex.Mobile.PageModels

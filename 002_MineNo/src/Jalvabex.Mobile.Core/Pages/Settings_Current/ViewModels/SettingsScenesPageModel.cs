@@ -13,9 +13,7 @@ using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Models;
-using Jalvabex.Mobile.UI;
 using Jalvabex.Mobile.Business;
-using Jalvabex.Mobile.Navigation;
 using Jalvabex.Mobile.Core.UDPHandling;
 
 namespace Jalvabex.Mobile.PageModels

@@ -1,7 +1,6 @@
 using System;
 using Xamarin.Forms;
 using Acr.UserDialogs;
-using Jalvabex.Mobile.Core.Models;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Core.Utilities;
@@ -11,7 +10,6 @@ using System.Threading.Tasks;
 using Jalvabex.Mobile.Localization;
 using Jalvabex.Mobile.Core.Interfaces;
 using Jalvabex.Mobile.Models;
-using Jalvabex.Mobile.Core.Resources;
 using Jalvabex.Mobile.Behaviors;
 
 

@@ -1,6 +1,5 @@
 using System;
 using Jalvabex.Mobile.Core.Controls;
-using Jalvabex.Mobile.Core.Controls.CellViews;
 using Xamarin.Forms;
 
 namespace Jalvabex.Mobile.Core.Views

@@ -1,4 +1,3 @@
-using HCSBizForPCL;
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Core.Utilities;

@@ -1,6 +1,5 @@
 using Acr.UserDialogs;
 using Jalvabex.Foundation.Services;
-using Jalvabex.Mobile.Core.Net;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Localization;
 using System;

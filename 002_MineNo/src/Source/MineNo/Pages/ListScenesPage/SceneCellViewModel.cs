@@ -4,23 +4,17 @@ using System.Windows.Input;
 using Xamarin.Forms;
 
 using Jalvabex.Foundation.Services;
-using Jalvabex.Foundation.Utils;
 using Jalvabex.Mobile.Appns;
-using Jalvabex.Mobile.Appns.ViewModel;
 using Jalvabex.Mobile.Behaviors;
 using Jalvabex.Mobile.Business;
 using Jalvabex.Mobile.Core;
-using Jalvabex.Mobile.Core.Extensions;
 using Jalvabex.Mobile.Core.UDPHandling;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.Core.ViewModels;
 using Jalvabex.Mobile.Helpers;
 using Jalvabex.Mobile.Localization;
-using Jalvabex.Mobile.Messaging;
 using Jalvabex.Mobile.Pages;
-using Jalvabex.Mobile.Pages.ProgrammingPage;
 
-using Jalvabex.Mobile.Presentation;
 
 namespace Jalvabex.Mobile.Core
 {

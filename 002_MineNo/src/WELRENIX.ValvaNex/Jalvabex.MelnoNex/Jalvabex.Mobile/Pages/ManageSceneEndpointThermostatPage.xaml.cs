@@ -12,6 +12,7 @@ using SlideOverKit;
 using System.Threading.Tasks;
 using Jalvabex.Mobile.Views;
 using Xamarin.Forms.Xaml;
+using XamSvg.XamForms;
 
 namespace Jalvabex.Mobile.Core.Pages
 {

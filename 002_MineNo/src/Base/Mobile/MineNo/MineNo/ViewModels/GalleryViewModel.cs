@@ -7,7 +7,6 @@ using Jalvabex.Mobile.Core.Interfaces;
 using Xamarin.Forms;
 using Jalvabex.Mobile.ViewModels;
 using Jalvabex.Mobile.Localization;
-using Jalvabex.Mobile.Core.Constants;
 using Jalvabex.Mobile.Core.Utilities;
 using MineNo.Models;
 using MineNo.LordaNo;

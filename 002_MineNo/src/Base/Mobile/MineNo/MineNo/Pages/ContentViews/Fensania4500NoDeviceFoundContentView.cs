@@ -2,7 +2,6 @@ using Xamarin.Forms;
 
 using Jalvabex.Mobile.Appns;
 using Jalvabex.Mobile.Core.Controls;
-using Jalvabex.Mobile.Core.Entries;
 using Jalvabex.Mobile.Core.Interfaces;
 using Jalvabex.Mobile.Core.ViewModels;
 using Jalvabex.Mobile.Helpers;

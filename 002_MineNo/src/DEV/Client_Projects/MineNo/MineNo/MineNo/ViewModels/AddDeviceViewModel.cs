@@ -17,7 +17,6 @@ using MineNo.Ble;
 using Jalvabex.Mobile.Core.Utilities;
 using System.Reflection;
 using Jalvabex.Mobile.Core.Views;
-using Jalvabex.Mobile.Views.Misc;
 using Jalvabex.Mobile.Business;
 using Jalvabex.Mobile.Helpers;
 using MineNo.ViewModels.Enums;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Jalvabex.Mobile.DeviceModels;
-using Jalvabex.Mobile.Core.Services;
 using Jalvabex.Mobile.Core.Utilities;
 using Jalvabex.Mobile.ViewModels;
 using Jalvabex.Mobile.Appns;

@@ -1,0 +1,8 @@
+namespace MineNo.Models
+{
+    public enum FileInfoModelType
+    {
+        Image,
+        Video
+    }
+}

@@ -1,0 +1,28 @@
+namespace Jalvabex.Mobile.PageModels
+{
+    /// <summary>
+    /// Kind of entity a settings page lists and deletes
+    /// </summary>
+    public enum EntityType
+    {
+        Home,
+        Homes,
+        GuestHomes,
+        Groups,
+        Devices,
+        Endpoints,
+        Scenes,
+        GuestAccounts,
+        AccessControlUser,
+        AccessControlUserWithGuestAccount
+    }
+
+    /// <summary>
+    /// Result of tapping an item of a settings list (SettingsGuestsPageModel.ProcessSelectedItem)
+    /// </summary>
+    public static class ItemSelectedState
+    {
+        public const byte Unselected = 1;
+        public const byte Selected = 2;
+    }
+}
