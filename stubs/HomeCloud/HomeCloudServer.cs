@@ -76,6 +76,7 @@ namespace HomeCloud
 
         public readonly Store State = new Store();
         public readonly int Port;
+        public readonly DeviceStandIn Devices;
         readonly HttpListener listener = new HttpListener();
 
         public string BaseUrl => "http://127.0.0.1:" + Port;
@@ -89,6 +90,7 @@ namespace HomeCloud
             listener.Prefixes.Add(BaseUrl + "/");
             listener.Start();
             Task.Run(Loop);
+            Devices = DeviceStandIn.Start(State);
         }
 
         /// <summary>Starts the server on 127.0.0.1; port 0 takes a free port.</summary>
@@ -106,6 +108,7 @@ namespace HomeCloud
 
         public void Dispose()
         {
+            Devices?.Dispose();
             if (listener.IsListening)
                 listener.Close();
         }

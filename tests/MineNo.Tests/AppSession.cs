@@ -45,7 +45,7 @@ namespace MineNo.Tests
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "MineNo.sln")))
                 dir = dir.Parent;
-            var configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Parent.Name;
+            var configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
             return Path.Combine(dir.FullName, "stubs", "Launcher", "bin", configuration, "net10.0", "Launcher.dll");
         }
 

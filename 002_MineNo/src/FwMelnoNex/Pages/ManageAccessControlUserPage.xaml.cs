@@ -47,11 +47,11 @@ namespace Jalvabex.Mobile.Pages
             lblUserSelectionTitle.Text = StringResources.Instance.AccessControlUsersPage.UserSelectionTitle;
 
             // initialize user type selector
-            toolbarForSimpleUser.Initialize(StringResources.Instance.AccessControlUsersPage.SimpleUserTitle, isAdd: true, isEdit: true);
+            toolbarForSimpleUser.Initialize(StringResources.Instance.AccessControlUsersPage.SimpleUserTitle);
             toolbarForSimpleUser.OnAddToolbarButtonClicked += OnSimpleAccessControlUserSelected;
             lblSimpleUser.Text = StringResources.Instance.AccessControlUsersPage.SimpleUserExplanation;
 
-            toolbarForExistingGuestAccount.Initialize(StringResources.Instance.AccessControlUsersPage.ExistingGuestAccountTitle, isAdd: true, isEdit: true);
+            toolbarForExistingGuestAccount.Initialize(StringResources.Instance.AccessControlUsersPage.ExistingGuestAccountTitle);
             toolbarForExistingGuestAccount.OnAddToolbarButtonClicked += OnExistingGuestAccountSelected;
             lblExistingGuestAccount.Text = StringResources.Instance.AccessControlUsersPage.ExistingGuestAccountExplanation;
       
@@ -62,7 +62,7 @@ namespace Jalvabex.Mobile.Pages
                 lyForAccessControlUserOptions.Children.Remove(lblExistingGuestAccount);
             }
 
-            toolbarForNewGuestAccount.Initialize(StringResources.Instance.AccessControlUsersPage.NewGuestAccountTitle, isAdd: true, isEdit: true);
+            toolbarForNewGuestAccount.Initialize(StringResources.Instance.AccessControlUsersPage.NewGuestAccountTitle);
             toolbarForNewGuestAccount.OnAddToolbarButtonClicked += OnNewGuestAccountSelected;
             lblForNewGuestAccount.Text = StringResources.Instance.AccessControlUsersPage.NewGuestAccountExplanation;
 
@@ -72,7 +72,7 @@ namespace Jalvabex.Mobile.Pages
             btnSelectDevices.Initialize(130, StringResources.Instance.AccessControlUsersPage.DoorLocks, onClickHandler);
 
             // initialize devices section
-            toolbarForDevices.Initialize(StringResources.Instance.AccessControlUsersPage.DoorLocks, isAdd: true, isEdit: false); // do not allow edit button click initially
+            toolbarForDevices.Initialize(StringResources.Instance.AccessControlUsersPage.DoorLocks); // do not allow edit button click initially
             toolbarForDevices.OnAddToolbarButtonClicked += OnDevicesToolbarAddButtonClicked;
             toolbarForDevices.OnEditToolbarButtonClicked += OnDevicesToolbarEditButtonClicked;
             toolbarForDevices.OnDeleteToolbarButtonClicked += OnDevicesToolbarDeleteButtonClicked;

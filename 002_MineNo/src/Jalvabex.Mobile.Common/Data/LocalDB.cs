@@ -897,7 +897,7 @@ namespace Jalvabex.Mobile.Data
                                 /* Parse Triggers */ 
                                 if (scene.TriggersAsJson != null)
                                 {
-                                    scene.Triggers = JsonConvert.DeserializeObject<List <Trigger>>(scene.TriggersAsJson);
+                                    scene.Triggers = JsonConvert.DeserializeObject<List <Jalvabex.Foundation.Services.Trigger>>(scene.TriggersAsJson);
                                 }
                                 scene.TriggersAsJson = "";
                             }

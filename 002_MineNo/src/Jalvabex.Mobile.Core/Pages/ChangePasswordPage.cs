@@ -102,9 +102,9 @@ namespace Jalvabex.Mobile.Core.Pages
                     if (!ResponseContractHelper.ResponseIsBusinessError(ResultContract))
                     {
                         if (await Core.Utilities.UserDialogsHelper.ConfirmDialog(
-                            acceptButtonText: StringResources.Instance.Common.Retry,
-                            cancelButtonText: StringResources.Instance.Common.CloudErrorOperation,
-                            title: StringResources.Instance.Common.Retry, message: ""))
+                            okText: StringResources.Instance.Common.Retry,
+                            cancelText: StringResources.Instance.Common.CloudErrorOperation,
+                            title: StringResources.Instance.Common.Retry, messageText: ""))
                         {
                             Result = await ConfirmOperation();
                         }

@@ -114,7 +114,7 @@ namespace Jalvabex.Mobile.Core.Pages
             InfoView.SetText(StringResources.Instance.ScenesPage.ConfigureEndpointForScene);
 
             SetBottomLayer(InfoView, InfoView.HeightRequest);
-            SetContentLayer(realtiveLayout);
+            SetContentLayer(realtiveLayout, LayoutOptions.FillAndExpand);
 
         }
 

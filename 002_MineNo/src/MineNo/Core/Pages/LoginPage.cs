@@ -21,7 +21,7 @@ namespace Jalvabex.Mobile.Core.Pages
         Image imgLoginWithFacebook ;
         Image imgLoginWithGoogle ;
 
-        public LoginPage() : base(StringResources.Instance.WelcomePage.SignIn,isBackButtonShown:false)
+        public LoginPage() : base(StringResources.Instance.WelcomePage.SignIn,false)
 		{
 			InitializeComponent();
 

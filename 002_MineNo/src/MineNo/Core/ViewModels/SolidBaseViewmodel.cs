@@ -106,14 +106,14 @@ namespace Jalvabex.Mobile.Core.ViewModels
 
 				public async Task<bool> IsCloudAvailableByGetAccount()
 				{
-						ResponseStatus responseStatus = (await HCSBiz.GetAccount()).ResponseStatus;
+						ResponseContract responseStatus = (await HCSBiz.GetAccount()).ResponseStatus;
 						return ResponseContractHelper.ResponseIsSuccess (responseStatus);
 				}
 
 
 				public bool IsCloudAvailableByGetAccountSync(string accessToken)
 				{
-						ResponseStatus responseStatus = HCSBiz.GetAccountSync(accessToken).ResponseStatus;
+						ResponseContract responseStatus = HCSBiz.GetAccountSync(accessToken).ResponseStatus;
 						return ResponseContractHelper.ResponseIsSuccess (responseStatus);
 				}
 

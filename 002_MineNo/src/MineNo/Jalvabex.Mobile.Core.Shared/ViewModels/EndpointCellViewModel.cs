@@ -335,7 +335,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                 break;
 
                 case EndpointType.SafeLock:
-                MineNo.Ble.BLEInterface.Singleton().ScanForDevices(TryToUnlock);
+                MineNo.Ble.BLEInterface.Singleton().ScanForDevices(TryToUnlock, null);
                 break;
 
             }

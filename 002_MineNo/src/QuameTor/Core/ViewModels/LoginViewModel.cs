@@ -363,7 +363,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
             account.Password = password;
             account.LanguageCode = deviceLanguageCode;          
 
-            BasicResponse response = await HCSAdminBiz.StoreAccount(account);
+            BasicAccountResponse response = await HCSAdminBiz.StoreAccount(account);
 
             return response.ResponseStatus;
         }

@@ -1061,7 +1061,7 @@ namespace Jalvabex.Mobile.Core.Pages
                         CounterIndex++;
                     }
                     int indexToSet = -1;
-                    TimeSpan Delta;
+                    int Delta;
                     string strWinOffset;
                     string strCurrentOffset;
                     if (DependencyService.Get<IUtils>().GetCurrentTimeZoneUTcOffset(out Delta, out strCurrentOffset, out strWinOffset))

@@ -11,6 +11,9 @@ namespace Jalvabex.Mobile.Core.Controls
   public class SolidSwitch : ContentView
   {
     public enum TextOrientation { atLeft, atRight }
+    public static class SolidSwitchSize { public const byte normal = 2; }
+    public static class SwitchType { public const byte Large = 4; }
+    public static class SwitchMode { public const byte OnOff = 2; }
     public static readonly BindableProperty TextProperty = BindableProperty.Create<SolidSwitch, string>(p => p.Text, "");
 
     private SvgImage      imgSwitch;

@@ -760,21 +760,21 @@ namespace Jalvabex.Mobile.Core.Views
 			int CustomFlags = 0x0;
 			if ((TheEndpointHelper.Capabilities & (UInt32)ThermostatCapabilityBits.CapSwingHorizontal) > 0) {
 				if (pThermostatControl.SwingHorizontal) {
-					pThermostatControl.HVACFlags |= (UInt32)TStatFlags.HVAC_HORIZ_SWING;
+					pThermostatControl.HVACFlags |= (byte)TStatFlags.HVAC_HORIZ_SWING;
 					CustomFlags |= TheEndpointHelper.SetSwingModesViaHVACCustomCommand ? (int)TStatFlags.HVAC_HORIZ_SWING : 0x00;				
 				} else
 					pThermostatControl.HVACFlags &= (byte)~((byte)TStatFlags.HVAC_HORIZ_SWING);
 			}
 			if ((TheEndpointHelper.Capabilities & (UInt32)ThermostatCapabilityBits.CapSwingVertical) > 0) {
 				if (pThermostatControl.SwingVertical) {
-					pThermostatControl.HVACFlags |= (UInt32)TStatFlags.HVAC_VERT_SWING;
+					pThermostatControl.HVACFlags |= (byte)TStatFlags.HVAC_VERT_SWING;
 					CustomFlags |= TheEndpointHelper.SetSwingModesViaHVACCustomCommand ? (int)TStatFlags.HVAC_VERT_SWING : 0x00;
 				} else
 					pThermostatControl.HVACFlags &= (byte)~((byte)TStatFlags.HVAC_VERT_SWING);
 			}
 			if ((TheEndpointHelper.Capabilities & (UInt32)ThermostatCapabilityBits.CapTurbo) > 0) {
 				if (pThermostatControl.Turbo) {
-					pThermostatControl.HVACFlags |= (UInt32)TStatFlags.HVAC_MAXTURBO;
+					pThermostatControl.HVACFlags |= (byte)TStatFlags.HVAC_MAXTURBO;
 					CustomFlags |= TheEndpointHelper.SetSwingModesViaHVACCustomCommand ? (int)TStatFlags.HVAC_MAXTURBO : 0x00;
 				} else
 					pThermostatControl.HVACFlags &= (byte)~((byte)TStatFlags.HVAC_MAXTURBO);

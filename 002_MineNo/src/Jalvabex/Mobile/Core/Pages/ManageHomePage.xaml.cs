@@ -61,14 +61,14 @@ namespace Jalvabex.Mobile.Core.Pages
             MinimumLengthValidatorBehavior mlvb = new MinimumLengthValidatorBehavior(1);
             txtHomeDescription.Behaviors.Add(mlvb);
             mlvb.BindingContext = Model;
-            mlvb.SetBinding(MinimumLengthValidatorBehavior.IsValidProperty, nameof(MainPageModel.IsHomeDescriptionValid));
+            mlvb.SetBinding(MinimumLengthValidatorBehavior.IsValidProperty, nameof(Model.IsHomeDescriptionValid));
 
             if (string.IsNullOrWhiteSpace(txtHomeDescription.Text))
             {
                 MinimumLengthValidatorBehavior mlvb2 = new MinimumLengthValidatorBehavior(1);
                 txtGroupDescription.Behaviors.Add(mlvb2);
                 mlvb2.BindingContext = Model;
-                mlvb2.SetBinding(MinimumLengthValidatorBehavior.IsValidProperty, nameof(MainPageModel.IsGroupDescriptionValid));
+                mlvb2.SetBinding(MinimumLengthValidatorBehavior.IsValidProperty, nameof(Model.IsGroupDescriptionValid));
             }
             else
             {

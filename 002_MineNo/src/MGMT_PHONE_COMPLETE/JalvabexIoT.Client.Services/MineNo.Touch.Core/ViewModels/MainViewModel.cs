@@ -728,7 +728,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                         {
                             var response = await this.HCSAdminBiz.StoreAccountDeviceToken (MineNolication.Database.Account.AccessToken, MineNolication.Database.SV_DeviceTokenInformation);
 
-                            bool IsSuccess = ResponseContractHelper.ResponseIsSuccess(response.ResponseStatus);
+                            bool IsSuccess = ResponseContractHelper.ResponseIsSuccess(response);
                             if (IsSuccess)
                             {
                                 MineNolication.Database.SV_DeviceTokenInformation.DeviceToken = "";
@@ -743,7 +743,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 							foreach (var dt in DeviceTokens)
                             {
                                 var response = await this.HCSAdminBiz.RemoveAccountDeviceToken (MineNolication.Database.Account.AccessToken, dt.DeviceToken);
-                                bool IsSuccess = ResponseContractHelper.ResponseIsSuccess(response.ResponseStatus);
+                                bool IsSuccess = ResponseContractHelper.ResponseIsSuccess(response);
                                 if (!IsSuccess)
 								{
 									ClearUnregisters = false;

@@ -31,7 +31,7 @@ namespace Jalvabex.Mobile.Core.Utilities
             return ret;
         }
 
-        public static EndpointTypeHelperBaseClass GetEndpointTypeHelperFromID(long endpointID)
+        public static EndpointTypeHelperBaseClass GetEndpointTypeHelperFromID(this long endpointID)
         {
             EndpointDBItem Endpoint =
                 MineNolication.Database.EndpointsOfCurrentHome.Find(endp => endp.EndpointID == endpointID);
