@@ -110,8 +110,8 @@ namespace Xamarin.Forms
                 Enqueue(action);
         }
 
-        // Runs the action on the UI thread and waits for it; exceptions come back to the caller.
-        public static void Invoke(Action action)
+        // Runs the action on the UI thread and waits for it (at most `timeout`: then TimeoutException); exceptions come back to the caller.
+        public static void Invoke(Action action, TimeSpan? timeout = null)
         {
             if (IsCurrent)
             {
@@ -119,7 +119,7 @@ namespace Xamarin.Forms
                 return;
             }
             Exception error = null;
-            using (var done = new ManualResetEventSlim())
+            var done = new ManualResetEventSlim();
             {
                 Enqueue(() =>
                 {
@@ -136,7 +136,8 @@ namespace Xamarin.Forms
                         done.Set();
                     }
                 });
-                done.Wait();
+                if (!done.Wait(timeout ?? Timeout.InfiniteTimeSpan))
+                    throw new TimeoutException("the UI thread is not responding");
             }
             if (error != null)
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();

@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
+using System.Threading;
 using HomeCloud;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -15,7 +17,10 @@ namespace MineNo.Tests
         public string DataFolder { get; } = Directory.CreateTempSubdirectory("mineno-").FullName;
 
         /// <summary>Runs the program once with these text-screen commands and returns all it printed.</summary>
-        public string Run(params string[] commands)
+        public string Run(params string[] commands) => Run(commands, null);
+
+        /// <summary>As Run; whileRunning is called once the last command has started, before quit.</summary>
+        public string Run(string[] commands, Action whileRunning)
         {
             var info = new ProcessStartInfo("dotnet", LauncherPath())
             {
@@ -23,21 +28,42 @@ namespace MineNo.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
+            // SQLite_Droid keeps LocalDB in the Personal folder: $HOME/Documents here
+            Directory.CreateDirectory(Path.Combine(DataFolder, "Documents"));
+            info.WorkingDirectory = DataFolder;
             info.Environment["HOME"] = DataFolder;
             info.Environment["HOMECLOUD_URL_PREFIX"] = Cloud.UrlPrefix;
             info.Environment["HOMECLOUD_FIRMWARE_URL"] = Cloud.FirmwareUrl;
             info.Environment["HOMECLOUD_HELP_PREFIX"] = Cloud.HelpPrefix;
             info.Environment["DEVICE_SETUP_ADDRESS"] = "127.0.0.1";
-            using var process = Process.Start(info);
-            var error = process.StandardError.ReadToEndAsync();
-            var output = process.StandardOutput.ReadToEndAsync();
+            var output = new StringBuilder();
+            using var process = new Process { StartInfo = info };
+            process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+            process.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+            process.Start();
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
             foreach (var command in commands)
                 process.StandardInput.WriteLine(command);
+            process.StandardInput.Flush();
+            if (whileRunning != null)
+            {
+                var deadline = DateTime.UtcNow.AddSeconds(30);
+                while (!Printed(output, "> " + commands[commands.Length - 1]) && DateTime.UtcNow < deadline)
+                    Thread.Sleep(50);
+                whileRunning();
+            }
             process.StandardInput.WriteLine("quit");
             process.StandardInput.Close();
             if (!process.WaitForExit(60000))
                 process.Kill(true);
-            return output.Result + error.Result;
+            process.WaitForExit();
+            lock (output) return output.ToString();
+        }
+
+        static bool Printed(StringBuilder output, string text)
+        {
+            lock (output) return output.ToString().Contains(text);
         }
 
         static string LauncherPath()

@@ -65,7 +65,14 @@ namespace Xamarin.Forms.Platform.Android
         public static string Render()
         {
             string screen = null;
-            UiThread.Invoke(() => screen = RenderNow());
+            try
+            {
+                UiThread.Invoke(() => screen = RenderNow(), CommandTimeout);
+            }
+            catch (TimeoutException)
+            {
+                return "(the app is not responding)\n";
+            }
             return screen;
         }
 
@@ -122,7 +129,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 try
                 {
-                    UiThread.Invoke(() => error = Command(verb, rest));
+                    UiThread.Invoke(() => error = Command(verb, rest), CommandTimeout);
                 }
                 catch (Exception e)
                 {
@@ -246,18 +253,20 @@ namespace Xamarin.Forms.Platform.Android
                 return "! no such target: " + query;
             if (!IsEnabled(item.Element))
                 return "! disabled: " + query;
-            if (item.Element is Button button)
+            if (item.Element is Button button && !button.InputTransparent)
             {
                 button.SendClicked();
                 return null;
             }
-            if (item.Element is Switch sw)
+            if (item.Element is Switch sw && !sw.InputTransparent)
             {
                 sw.IsToggled = !sw.IsToggled;
                 return null;
             }
             for (Element e = item.Element; e != null; e = e.Parent)
             {
+                if (e is VisualElement transparent && transparent.InputTransparent)
+                    continue;
                 if (e is View v && v.OnTap())
                     return null;
                 var taps = e is View view ? view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() : new List<TapGestureRecognizer>();
@@ -435,7 +444,7 @@ namespace Xamarin.Forms.Platform.Android
             if (item.Row >= 0)
                 return true;
             for (Element e = item.Element; e != null && !(e is Page); e = e.Parent)
-                if (e is Button || e is View v && (v.GestureRecognizers.OfType<TapGestureRecognizer>().Any() || Overrides(v, "OnTap")))
+                if (e is Button && !((Button)e).InputTransparent || OwnTap(e))
                     return true;
             return false;
         }
@@ -529,7 +538,7 @@ namespace Xamarin.Forms.Platform.Android
                 AddFieldNames(e, names);
             string name = !string.IsNullOrEmpty(e.StyleId) ? e.StyleId : names.TryGetValue(e, out string n) ? n : null;
             var item = new Item { Element = e, Name = name, Depth = depth, List = list, Row = row };
-            item.Line = Describe(e, name, item);
+            item.Line = Describe(e, name);
             item.Keys = Keys(e, name).Where(k => !string.IsNullOrEmpty(k)).ToArray();
             items.Add(item);
             int childDepth = item.Line != null ? depth + 1 : depth;
@@ -612,7 +621,7 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         // One line for an element that shows something, null for the rest (plain layouts, empty labels, decorations).
-        static string Describe(Element e, string name, Item item)
+        static string Describe(Element e, string name)
         {
             string head = TypeName(e) + (name != null ? " #" + name : "");
             string disabled = e is VisualElement ve && !ve.IsEnabled ? " (disabled)" : "";
@@ -620,7 +629,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 case Label l:
                     string text = LabelText(l);
-                    return string.IsNullOrEmpty(text) && !IsTappable(item) ? null : head + " \"" + text + "\"" + Tappable(item);
+                    return string.IsNullOrEmpty(text) && !OwnTap(e) ? null : head + " \"" + text + "\"" + Tappable(e);
                 case Button b:
                     return head + " [" + b.Text + "]" + disabled;
                 case Entry en:
@@ -644,7 +653,7 @@ namespace Xamarin.Forms.Platform.Android
                 case ProgressBar pb:
                     return head + string.Format(CultureInfo.InvariantCulture, " {0:0}%", pb.Progress * 100);
                 case Image img:
-                    return name != null || IsTappable(item) ? head + (img.Source == null ? "" : " " + img.Source) + Tappable(item) : null;
+                    return name != null || OwnTap(e) ? head + (img.Source == null ? "" : " " + img.Source) + Tappable(e) : null;
                 case WebView wv:
                     string html = (wv.Source as HtmlWebViewSource)?.Html;
                     string content = html != null ? Regex.Replace(Regex.Replace(html, "<[^>]*>", " "), @"\s+", " ").Trim() : WebView.UrlOf(wv.Source);
@@ -652,17 +661,19 @@ namespace Xamarin.Forms.Platform.Android
                 case ListView lv:
                     return head + " (" + lv.Cells.Count + " items)" + disabled;
                 case View v when v.ScreenText != null:
-                    return head + " " + v.ScreenText + Tappable(item) + disabled;
-                case View v when !(v is Layout) && (name != null || IsTappable(item)) && !(v is BoxView && !IsTappable(item)):
-                    return head + Tappable(item) + disabled;
-                case Layout layout when layout.GestureRecognizers.OfType<TapGestureRecognizer>().Any() || Overrides(layout, "OnTap"):
+                    return head + " " + v.ScreenText + Tappable(e) + disabled;
+                case View v when !(v is Layout) && (name != null && !(v is BoxView) || OwnTap(e)):
+                    return head + Tappable(e) + disabled;
+                case Layout layout when OwnTap(layout):
                     return head + " (tap)" + disabled;
                 default:
                     return null;
             }
         }
 
-        static string Tappable(Item item) => item.Element is Button || !IsTappable(item) ? "" : " (tap)";
+        static bool OwnTap(Element e) => e is View v && !v.InputTransparent && (v.GestureRecognizers.OfType<TapGestureRecognizer>().Any() || Overrides(v, "OnTap"));
+
+        static string Tappable(Element e) => OwnTap(e) ? " (tap)" : "";
 
         static string TypeName(object o)
         {
