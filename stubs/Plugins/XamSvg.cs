@@ -18,7 +18,7 @@ namespace XamSvg.XamForms
         public static readonly BindableProperty SvgProperty = BindableProperty.Create("Svg", typeof(string), typeof(SvgImage), null);
         public static readonly BindableProperty ColorMappingProperty = BindableProperty.Create("ColorMapping", typeof(string), typeof(SvgImage), null);
 
-        public event EventHandler Clicked;
+        public event EventHandler<EventArgs> Clicked;
 
         public string Svg
         {

@@ -125,7 +125,7 @@ namespace Jalvabex.Mobile.Core.UDPHandling
         {
             get
             {
-                string ip = Environment.GetEnvironmentVariable("DEVICE_SETUP_ADDRESS") ?? "10.10.100.254"; // TEMP until MineNolication builds
+                string ip = Jalvabex.Mobile.Appns.MineNolication.UDP_SolidDeviceLocalIP;
                 return Environment.GetEnvironmentVariable("DEVICE_SETUP_BROADCAST") ?? ip.Substring(0, ip.LastIndexOf('.')) + ".255";
             }
         }
