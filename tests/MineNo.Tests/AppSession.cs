@@ -16,6 +16,18 @@ namespace MineNo.Tests
         public HomeCloudServer Cloud { get; } = HomeCloudServer.Start();
         public string DataFolder { get; } = Directory.CreateTempSubdirectory("mineno-").FullName;
 
+        public const string EMail = "ana@example.com", Password = "secret1";
+
+        /// <summary>The text-screen commands that sign in from WelcomePage with the seeded account, ending on the dashboard.</summary>
+        public static readonly string[] SignIn = { "tap Sign in", "type Email " + EMail, "type Password " + Password, "tap btnLogin", "wait 2" };
+
+        /// <summary>Stores an account in the cloud stand-in, as Join now would.</summary>
+        public HomeCloud.Account SeedAccount()
+        {
+            lock (Cloud.State)
+                return Cloud.State.NewAccount(new Newtonsoft.Json.Linq.JObject { ["EMail"] = EMail, ["Password"] = Password, ["Firstname"] = "Ana", ["Lastname"] = "Lopez", ["LanguageCode"] = "EN" });
+        }
+
         /// <summary>Runs the program once with these text-screen commands and returns all it printed.</summary>
         public string Run(params string[] commands) => Run(commands, null);
 
