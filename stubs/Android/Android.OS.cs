@@ -27,6 +27,12 @@ namespace Android.OS
             return true;
         }
 
+        public bool PostDelayed(Action action, long delayMillis)
+        {
+            System.Threading.Tasks.Task.Delay((int)delayMillis).ContinueWith(_ => Dispatch(looper, action));
+            return true;
+        }
+
         internal static void Dispatch(SynchronizationContext looper, Action action)
         {
             if (looper != null)

@@ -27,6 +27,7 @@ namespace Android.Runtime
         public JValue(double value) { this.value = BitConverter.DoubleToInt64Bits(value); }
         public JValue(IntPtr value) { this.value = (long)value; }
         public JValue(IJavaObject value) { this.value = value == null ? 0 : (long)value.Handle; }
+        internal long Raw => value;
     }
 
     public static unsafe class JNIEnv
@@ -45,7 +46,12 @@ namespace Android.Runtime
         public static IntPtr GetFieldID(IntPtr jclass, string name, string sig) => NewHandle();
         public static IntPtr GetStaticFieldID(IntPtr jclass, string name, string sig) => NewHandle();
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => NewHandle();
-        public static IntPtr GetStaticMethodID(IntPtr jclass, string name, string sig) => NewHandle();
+        public static IntPtr GetStaticMethodID(IntPtr jclass, string name, string sig)
+        {
+            var id = NewHandle();
+            lock (staticMethods) staticMethods[id] = name + sig;
+            return id;
+        }
         public static IntPtr GetObjectClass(IntPtr jobject) => NewHandle();
         public static string GetClassNameFromInstance(IntPtr jobject) => "java/lang/Object";
         public static string GetJniName(Type type) => type.FullName.Replace('.', '/');
@@ -54,7 +60,7 @@ namespace Android.Runtime
         // References.
         public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;
         public static void DeleteGlobalRef(IntPtr jobject) { }
-        public static void DeleteLocalRef(IntPtr jobject) { }
+        public static void DeleteLocalRef(IntPtr jobject) { lock (strings) strings.Remove(jobject); }
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
         // Instances.
@@ -69,7 +75,13 @@ namespace Android.Runtime
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
 
         // Strings and arrays: no Java string or array comes back.
-        public static IntPtr NewString(string text) => text == null ? IntPtr.Zero : NewHandle();
+        public static IntPtr NewString(string text)
+        {
+            if (text == null) return IntPtr.Zero;
+            var handle = NewHandle();
+            lock (strings) strings[handle] = text;
+            return handle;
+        }
         public static string GetString(IntPtr value, JniHandleOwnership transfer) => null;
         public static IntPtr NewArray(byte[] array) => array == null ? IntPtr.Zero : NewHandle();
         public static IntPtr NewArray(int[] array) => array == null ? IntPtr.Zero : NewHandle();
@@ -126,13 +138,36 @@ namespace Android.Runtime
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
         public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
         public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod) => 0;
-        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod) { Trace(jmethod, null); return 0; }
+        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { Trace(jmethod, parms); return 0; }
         public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) { }
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { }
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => Trace(jmethod, null);
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => Trace(jmethod, parms);
+
+        // The vendor SDK's static calls show in the log (standard error) as logcat would: "JNI DevLogin(0, "SN", "admin", "pwd", 0)".
+        static readonly Dictionary<IntPtr, string> staticMethods = new Dictionary<IntPtr, string>(), strings = new Dictionary<IntPtr, string>();
+
+        static void Trace(IntPtr jmethod, JValue* parms)
+        {
+            string method;
+            lock (staticMethods) staticMethods.TryGetValue(jmethod, out method);
+            if (method == null) return;
+            var args = new List<string>();
+            string sig = method.Substring(method.IndexOf('(') + 1);
+            for (int i = 0, n = 0; sig[i] != ')'; i++, n++)
+            {
+                bool array = sig[i] == '[';
+                while (sig[i] == '[') i++;
+                if (sig[i] == 'L') i = sig.IndexOf(';', i);
+                string text = null;
+                if (array || sig[i] == ';')
+                    lock (strings) text = strings.TryGetValue((IntPtr)parms[n].Raw, out text) ? "\"" + text + "\"" : parms[n].Raw == 0 ? "null" : "obj";
+                args.Add(text ?? parms[n].Raw.ToString());
+            }
+            Console.Error.WriteLine("JNI " + method.Substring(0, method.IndexOf('(')) + "(" + string.Join(", ", args) + ")");
+        }
     }
 
     public static class JNINativeWrapper

@@ -63,6 +63,9 @@ namespace HomeCloud
                 if (string.IsNullOrEmpty(c.Str("newPassword")))
                     throw new Fault("BusinessError", "The new password is empty");
                 c.Acc.Data["Password"] = c.Str("newPassword");
+                foreach (string token in new List<string>(c.S.Tokens.Keys))     // the account signs in again with the new password
+                    if (c.S.Tokens[token] == c.Acc.AccountID)
+                        c.S.Tokens.Remove(token);
                 return R.Ok();
             },
             ["DeleteAccount"] = c =>

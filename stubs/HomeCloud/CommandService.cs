@@ -67,7 +67,8 @@ namespace HomeCloud
             ["GetDeviceVersion"] = c =>
             {
                 var d = c.S.Find(c.S.Devices, c.Acc, c.Id("deviceID"), "Device");
-                var r = R.Cmd(true);
+                // Only a device that reaches the cloud answers.
+                var r = R.Cmd((bool?)d["IsOnline"] != false);
                 r["Version"] = d["FirmwareVersion"];
                 return r;
             },

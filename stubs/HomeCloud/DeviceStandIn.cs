@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading.Tasks;
 using Jalvabex.Foundation.Services;
 using Jalvabex.Mobile.Core.UDPHandling;
@@ -22,7 +23,7 @@ namespace HomeCloud
     /// </summary>
     public sealed class DeviceStandIn : IDisposable
     {
-        public const string Model = "FENSANIA-4970", HomeWiFi = "HomeWiFi";
+        public const string Model = "HPA-4970", HomeWiFi = "HomeWiFi", HomeWiFiKey = "homekey1";
 
         // The app's broadcasts: the set-up broadcast and BroadcastIPAddress (x.y.z.255 of 127.0.0.1) and the loopback's own broadcast.
         static readonly string[] Addresses = { "127.0.0.1", "127.0.0.255", "127.255.255.255" };
@@ -146,8 +147,13 @@ namespace HomeCloud
                             scan.Join = new HACommand_Join { SubCommand = (byte)JoinCommand.RSP_Scan, ScanResponse = new HACommand_Join_ScanResponse { ListOfWifis = new List<HACommand_Join_ScanResponseItem> { wifi } } };
                             replies.Add(scan.GetBytes());
                             break;
-                        case JoinCommand.SET_CLOUD:
                         case JoinCommand.JOIN_REQUEST:
+                            // It takes the request; with the home Wi-Fi's right key it joins and reaches the cloud.
+                            var join = rq.Join.JoinRequest;
+                            if (Encoding.UTF8.GetString(join.SSID) == HomeWiFi && Encoding.UTF8.GetString(join.Key) == HomeWiFiKey)
+                                store.Joined.Add(ByteArraysHelper.MacAddressBytesToString(mac));
+                            goto case JoinCommand.SET_CLOUD;
+                        case JoinCommand.SET_CLOUD:
                             replies.Add(Reply(rq, mac, 0, Command.ACK).GetBytes());
                             break;
                     }

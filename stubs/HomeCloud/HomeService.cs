@@ -165,6 +165,7 @@ namespace HomeCloud
                 var device = (JObject)c.Obj("device").DeepClone();
                 var h = c.S.HomeFor(c.Acc, (long?)device["HomeID"] ?? 0);
                 c.S.NewDevice(h, device);
+                device["IsOnline"] = c.S.Joined.Contains((string)device["Address"]);
                 var endpoints = NewEndpoints(c, device);
                 return R.Ok(new JObject { ["Device"] = device.DeepClone(), ["Endpoints"] = R.List(endpoints) });
             },
@@ -175,6 +176,7 @@ namespace HomeCloud
                     throw new Fault("BusinessError", "Device " + device["Address"] + " is already registered");
                 var h = c.S.NewHome(c.Acc, HomeData(c.Obj("home")));
                 c.S.NewDevice(h, device);
+                device["IsOnline"] = c.S.Joined.Contains((string)device["Address"]);
                 var endpoints = NewEndpoints(c, device);
                 return R.Ok(new JObject { ["Home"] = c.S.HomeView(h, c.Acc), ["Device"] = device.DeepClone(), ["Groups"] = InHome(c.S.Groups, h.HomeID), ["Endpoints"] = R.List(endpoints) });
             },
@@ -459,10 +461,11 @@ namespace HomeCloud
             return changed;
         }
 
+        /// <summary>A guest as the app lists it; one without an account yet has its e-mail as LastName (not activated yet).</summary>
         static JObject GuestView(Store s, Guest g)
         {
             var a = s.AccountByEMail(g.EMail);
-            return new JObject { ["FirstName"] = a?.Data["Firstname"], ["LastName"] = a?.Data["Lastname"], ["EMail"] = g.EMail, ["HomeIDs"] = new JArray(g.HomeIDs) };
+            return new JObject { ["FirstName"] = a?.Data["Firstname"], ["LastName"] = a?.Data["Lastname"] ?? g.EMail, ["EMail"] = g.EMail, ["HomeIDs"] = new JArray(g.HomeIDs) };
         }
 
         static IEnumerable<JObject> UsersOf(Call c) => c.S.AccessControlUsers.Values.Where(u => (long)u["OwnerID"] == c.Acc.AccountID);

@@ -56,6 +56,8 @@ namespace HomeCloud
         public readonly Dictionary<long, Enrollment> Enrollments = new Dictionary<long, Enrollment>();
         public readonly List<UsageRecord> UsageRecords = new List<UsageRecord>();
         public readonly List<Mail> Outbox = new List<Mail>();
+        /// <summary>Addresses (MAC, 12 hex digits) of the set-up devices that joined the home Wi-Fi and so reach the cloud.</summary>
+        public readonly HashSet<string> Joined = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         public readonly List<JObject> Firmware = new List<JObject>
         {
             new JObject { ["DeviceModelID"] = 1, ["DeviceModelDesc"] = "HPA-4970", ["LatestVersion"] = "2.1.0", ["Filename"] = "HPA-4970_2.1.0.bin" },
@@ -68,7 +70,7 @@ namespace HomeCloud
         };
         public readonly List<JObject> Languages = new List<JObject>
         {
-            Language("EN", "English"), Language("ES", "Español"), Language("ES_LA", "Español (Latinoamérica)"), Language("PT", "Português"),
+            Language("EN", "English"), Language("ES", "Español Argentina"), Language("ES_LA", "Español Latinoamérica"), Language("PT", "Portugués"),
         };
         public readonly List<JObject> MeteringCategories = new List<JObject>
         {
@@ -97,7 +99,7 @@ namespace HomeCloud
         {
             data["Password"] = data["Password"] ?? "";
             data["EmailIsVerified"] = true;
-            data["NotificationTypesSetup"] = data["NotificationTypesSetup"] as JArray ?? new JArray();
+            data["NotificationTypesSetup"] = data["NotificationTypesSetup"] as JArray ?? new JArray(Enumerable.Range(1, 7).Select(t => new JObject { ["NotificationType"] = t, ["SendPushNotification"] = true, ["SendEmail"] = false }));
             var a = new Account { AccountID = NextID(), Data = data };
             a.Serials = new JObject { ["Account"] = NextSerial(), ["Homes"] = NextSerial(), ["Notifications"] = NextSerial(), ["PushProvidersExpired"] = 0, ["Permissions"] = 0 };
             Accounts.Add(a);

@@ -45,7 +45,7 @@ namespace PushNotification.Plugin
 
     class PhonePushNotification : IPushNotification
     {
-        readonly string token = Guid.NewGuid().ToString("N");
+        string token = Guid.NewGuid().ToString("N");
 
         public IPushNotificationListener Listener { get; set; }
 
@@ -54,8 +54,10 @@ namespace PushNotification.Plugin
             Listener?.OnRegistered(token, DeviceType.Android);
         }
 
+        // As the push service does, a phone that unregisters gets a new token when it registers again.
         public void Unregister()
         {
+            token = Guid.NewGuid().ToString("N");
             Listener?.OnUnregistered(DeviceType.Android);
         }
     }

@@ -36,13 +36,13 @@ namespace XamSvg.XamForms
 
         public bool IsSelected { get; set; }
 
-        // What the text screen shows for the image: the SVG's name, e.g. "svg:Images.WiFiSignal"; `tap` on it clicks it.
+        // What the text screen shows for the image: the SVG's name, e.g. "svg:Images.WiFiSignal"; `tap` on it clicks it (else its tap gestures run).
         public override string ScreenText => "svg:" + (Svg ?? "").Replace("res:", "").Replace(".svg", "");
 
         public override bool OnTap()
         {
             Clicked?.Invoke(this, EventArgs.Empty);
-            return true;
+            return Clicked != null;
         }
     }
 }

@@ -275,13 +275,14 @@ namespace Xamarin.Forms
             slot.Value = value;
             slot.IsSet = true;
             slot.FromStyle = fromStyle;
+            // As Xamarin.Forms does: a TwoWay binding updates its source before PropertyChanged is raised.
+            if (!same && !fromBinding && slot.Binding != null)
+                slot.Binding.UpdateSource();
             if (!same)
             {
                 OnPropertyChanged(property.PropertyName);
                 property.PropertyChanged?.Invoke(this, old, value);
             }
-            if (!same && !fromBinding && slot.Binding != null)
-                slot.Binding.UpdateSource();
         }
 
         public void ClearValue(BindableProperty property)

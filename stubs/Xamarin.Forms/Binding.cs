@@ -75,7 +75,8 @@ namespace Xamarin.Forms
             object current = source;
             for (int i = 0; i < parts.Length && current != null; i++)
             {
-                if (Mode != BindingMode.OneTime && current is INotifyPropertyChanged npc)
+                // OneWayToSource: a change of the source's own property does not flow back into it
+                if (Mode != BindingMode.OneTime && !(Mode == BindingMode.OneWayToSource && i == parts.Length - 1) && current is INotifyPropertyChanged npc)
                 {
                     string name = parts[i].Trim();
                     PropertyChangedEventHandler handler = (s, e) =>

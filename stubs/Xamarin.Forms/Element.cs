@@ -424,7 +424,7 @@ namespace Xamarin.Forms
     }
 
     // A list whose Element items get the owner as Parent.
-    internal class ElementCollection<T> : ObservableCollection<T>
+    internal class ElementCollection<T> : ObservableCollection<T>, IList<T>
     {
         readonly Element owner;
 
@@ -432,6 +432,9 @@ namespace Xamarin.Forms
         {
             this.owner = owner;
         }
+
+        // Children.Insert past the end appends (pages insert at fixed positions into lists still filling up).
+        void IList<T>.Insert(int index, T item) => InsertItem(Math.Min(index, Count), item);
 
         protected override void InsertItem(int index, T item)
         {

@@ -208,7 +208,7 @@ namespace Xamarin.Forms
                 SetYConstraint(view, yConstraint);
                 SetWidthConstraint(view, widthConstraint);
                 SetHeightConstraint(view, heightConstraint);
-                Add(view);
+                InsertItem(Count, view);
             }
         }
     }

@@ -32,7 +32,10 @@ namespace MineNo.Tests
         public string Run(params string[] commands) => Run(commands, null);
 
         /// <summary>As Run; whileRunning is called once the last command has started, before quit.</summary>
-        public string Run(string[] commands, Action whileRunning)
+        public string Run(string[] commands, Action whileRunning) => Run(commands, whileRunning, new string[0]);
+
+        /// <summary>As Run; once the last command has been carried out, whileRunning is called, then the commands of after run.</summary>
+        public string Run(string[] commands, Action whileRunning, params string[] after)
         {
             var info = new ProcessStartInfo("dotnet", LauncherPath())
             {
@@ -65,6 +68,8 @@ namespace MineNo.Tests
                     Thread.Sleep(50);
                 whileRunning();
             }
+            foreach (var command in after)
+                process.StandardInput.WriteLine(command);
             process.StandardInput.WriteLine("quit");
             process.StandardInput.Close();
             if (!process.WaitForExit(60000))
@@ -80,6 +85,11 @@ namespace MineNo.Tests
 
         static string LauncherPath()
         {
+            var output = new DirectoryInfo(AppContext.BaseDirectory);
+            // built with --artifacts-path: bin/<project>/<configuration>/
+            var beside = Path.Combine(output.Parent.Parent.FullName, "Launcher", output.Name, "Launcher.dll");
+            if (File.Exists(beside))
+                return beside;
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "MineNo.sln")))
                 dir = dir.Parent;

@@ -101,6 +101,7 @@ namespace Jalvabex.Mobile.Appns
                     pRegisteredDeviceModels = new List<DeviceModels.DeviceModelBaseClass>();
                     pRegisteredDeviceModels.Add(new DeviceModelHPA4970());
                     pRegisteredDeviceModels.Add(new DeviceModelFENSANIA4970());
+                    pRegisteredDeviceModels.Add(new DeviceModelDVR());
                 }
                 return pRegisteredDeviceModels;
             }

@@ -5,7 +5,6 @@ namespace Jalvabex.Mobile.PageModels
     /// </summary>
     public enum EntityType
     {
-        Home,
         Homes,
         GuestHomes,
         Groups,

@@ -248,10 +248,11 @@ namespace Xamarin.Forms.Platform.Android
 
         static string Tap(List<Item> items, string query)
         {
-            Item item = Find(items, query, IsTappable) ?? Find(items, query, i => true);
+            Item item = Find(items, query, IsTappable) ?? Find(items, query, i => true) ?? FindInside(items, query);
             if (item == null)
                 return "! no such target: " + query;
-            if (!IsEnabled(item.Element))
+            // an input-transparent view passes the touch to its parent: only the parent need be enabled
+            if (!IsEnabled(item.Element is VisualElement see && see.InputTransparent ? item.Element.Parent : item.Element))
                 return "! disabled: " + query;
             if (item.Element is Button button && !button.InputTransparent)
             {
@@ -461,6 +462,20 @@ namespace Xamarin.Forms.Platform.Android
             return candidates.FirstOrDefault(i => i.Keys.Any(k => string.Equals(k, query, StringComparison.OrdinalIgnoreCase)))
                 ?? candidates.FirstOrDefault(i => i.Keys.Any(k => k.IndexOf(query, StringComparison.OrdinalIgnoreCase) >= 0))
                 ?? candidates.FirstOrDefault(i => string.Equals(TypeName(i.Element), query, StringComparison.OrdinalIgnoreCase));
+        }
+
+        // `<container> <target>`: the target among the named container's descendants, where several views share a name.
+        static Item FindInside(List<Item> items, string query)
+        {
+            string[] parts = query.Trim().Split(new[] { ' ' }, 2);
+            Item outer = parts.Length == 2 ? Find(items, parts[0], i => i.Name != null) : null;
+            return outer == null ? null : Find(items.Where(i => Ancestors(i.Element).Contains(outer.Element)).ToList(), parts[1], IsTappable);
+        }
+
+        static IEnumerable<Element> Ancestors(Element e)
+        {
+            for (Element p = e.Parent; p != null; p = p.Parent)
+                yield return p;
         }
 
         // `<target> <value>`: the longest leading words that name a target, the rest is the value.

@@ -7,6 +7,142 @@ namespace Com.Lib {
 	public partial class LordaNo : global::Java.Lang.Object {
 
 
+		[global::Android.Runtime.Register ("DevLogin", "(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;I)I", "")]
+		public static unsafe int DevLogin (int hUser, string devId, string user, string pwd, int nSeq)
+		{
+			if (id_DevLogin_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_I == IntPtr.Zero) {
+				id_DevLogin_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "DevLogin", "(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;I)I");
+			}
+
+			IntPtr native_devId = JNIEnv.NewString (devId);
+			IntPtr native_user = JNIEnv.NewString (user);
+			IntPtr native_pwd = JNIEnv.NewString (pwd);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (hUser);
+				__args [1] = new JValue (native_devId);
+				__args [2] = new JValue (native_user);
+				__args [3] = new JValue (native_pwd);
+				__args [4] = new JValue (nSeq);
+				var __rm = JNIEnv.CallStaticIntMethod (class_ref, id_DevLogin_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_I, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_devId);
+				JNIEnv.DeleteLocalRef (native_user);
+				JNIEnv.DeleteLocalRef (native_pwd);
+			}
+		}
+
+		[global::Android.Runtime.Register ("MediaRealPlay", "(ILjava/lang/String;IILjava/lang/Object;I)I", "")]
+		public static unsafe int MediaRealPlay (int hUser, string devId, int nChnIndex, int nStreamType, Java.Lang.Object hWnd, int nSeq)
+		{
+			if (id_MediaRealPlay_ILjava_lang_String_IILjava_lang_Object_I == IntPtr.Zero) {
+				id_MediaRealPlay_ILjava_lang_String_IILjava_lang_Object_I = JNIEnv.GetStaticMethodID (class_ref, "MediaRealPlay", "(ILjava/lang/String;IILjava/lang/Object;I)I");
+			}
+
+			IntPtr native_devId = JNIEnv.NewString (devId);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (hUser);
+				__args [1] = new JValue (native_devId);
+				__args [2] = new JValue (nChnIndex);
+				__args [3] = new JValue (nStreamType);
+				__args [4] = new JValue (hWnd);
+				__args [5] = new JValue (nSeq);
+				var __rm = JNIEnv.CallStaticIntMethod (class_ref, id_MediaRealPlay_ILjava_lang_String_IILjava_lang_Object_I, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_devId);
+			}
+		}
+
+		[global::Android.Runtime.Register ("MediaSnapImage", "(ILjava/lang/String;I)I", "")]
+		public static unsafe int MediaSnapImage (int hPlayer, string szFileName, int nSeq)
+		{
+			if (id_MediaSnapImage_ILjava_lang_String_I == IntPtr.Zero) {
+				id_MediaSnapImage_ILjava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "MediaSnapImage", "(ILjava/lang/String;I)I");
+			}
+
+			IntPtr native_szFileName = JNIEnv.NewString (szFileName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (hPlayer);
+				__args [1] = new JValue (native_szFileName);
+				__args [2] = new JValue (nSeq);
+				var __rm = JNIEnv.CallStaticIntMethod (class_ref, id_MediaSnapImage_ILjava_lang_String_I, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_szFileName);
+			}
+		}
+
+		[global::Android.Runtime.Register ("MediaStartRecord", "(ILjava/lang/String;I)I", "")]
+		public static unsafe int MediaStartRecord (int hPlayer, string szFileName, int nSeq)
+		{
+			if (id_MediaStartRecord_ILjava_lang_String_I == IntPtr.Zero) {
+				id_MediaStartRecord_ILjava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "MediaStartRecord", "(ILjava/lang/String;I)I");
+			}
+
+			IntPtr native_szFileName = JNIEnv.NewString (szFileName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (hPlayer);
+				__args [1] = new JValue (native_szFileName);
+				__args [2] = new JValue (nSeq);
+				var __rm = JNIEnv.CallStaticIntMethod (class_ref, id_MediaStartRecord_ILjava_lang_String_I, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_szFileName);
+			}
+		}
+
+		[global::Android.Runtime.Register ("MediaStop", "(I)I", "")]
+		public static unsafe int MediaStop (int hPlayer)
+		{
+			if (id_MediaStop_I == IntPtr.Zero) {
+				id_MediaStop_I = JNIEnv.GetStaticMethodID (class_ref, "MediaStop", "(I)I");
+			}
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (hPlayer);
+				var __rm = JNIEnv.CallStaticIntMethod (class_ref, id_MediaStop_I, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("MediaStopRecord", "(II)I", "")]
+		public static unsafe int MediaStopRecord (int hPlayer, int nSeq)
+		{
+			if (id_MediaStopRecord_II == IntPtr.Zero) {
+				id_MediaStopRecord_II = JNIEnv.GetStaticMethodID (class_ref, "MediaStopRecord", "(II)I");
+			}
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (hPlayer);
+				__args [1] = new JValue (nSeq);
+				var __rm = JNIEnv.CallStaticIntMethod (class_ref, id_MediaStopRecord_II, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("MyInitNetSDK", "()I", "")]
+		public static int MyInitNetSDK ()
+		{
+			if (id_MyInitNetSDK == IntPtr.Zero) {
+				id_MyInitNetSDK = JNIEnv.GetStaticMethodID (class_ref, "MyInitNetSDK", "()I");
+			}
+
+			try {
+				var __rm = JNIEnv.CallStaticIntMethod (class_ref, id_MyInitNetSDK);
+				return __rm;
+			} finally {
+			}
+		}
+
 		[global::Android.Runtime.Register ("OnMessage", "(IIIIIILjava/lang/String;[BI)I", "")]
 		public static unsafe int OnMessage (int sender, int user, int id, int param1, int param2, int param3, string str, byte[] pData, int seq)
 		{

@@ -82,6 +82,7 @@ namespace Jalvabex.Mobile.ViewCells
             imgIcon.SetBinding(SvgImage.ColorMappingProperty, "IconColorMapping");
             TapGestureRecognizer tap = new TapGestureRecognizer();
             tap.SetBinding(TapGestureRecognizer.CommandProperty, "CmdPrivateImgClicked");
+            tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, "ID");
             imgIcon.GestureRecognizers.Add(tap);
             lyMain.Children.Add(imgIcon);
         }

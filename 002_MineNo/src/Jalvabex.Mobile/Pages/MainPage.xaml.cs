@@ -630,7 +630,6 @@ namespace Jalvabex.Mobile.Core.Pages
                     {
                         foreach (EndpointCellViewModel ecvm in model.lvEndpointsItems)
                         {
-                            if (ecvm.EndpointType != EndpointType.Camera)
                             {
                                 lvEndpoints.Children.Add(new EndpointItemView(ecvm, OnEndpointTappedCommand));
                                 cctvCount++;

@@ -51,14 +51,14 @@ namespace Jalvabex.Foundation.Services
 	}
 
 	/// <summary>
-	/// Bits of Endpoint.Capabilities
+	/// Bits of Endpoint.Capabilities (the endpoint that has auto power-off or fade rate accepts its setting: same bit)
 	/// </summary>
 	public enum EndpointCapability
 	{
 		AutoOff = 0x10,
 		DimmerWithFadeRate = 0x20,
-		AcceptAutomaticPowerOff = 0x40,
-		Brightnessable = 0x80
+		AcceptAutomaticPowerOff = AutoOff,
+		Brightnessable = DimmerWithFadeRate
 	}
 
 	public enum EndpointCapabilities

@@ -152,7 +152,7 @@ namespace Jalvabex.Mobile.PageModels
 
             if (HomeID > 0)
             {
-                Result = await DeleteItem(HomeID, "", HomeDescriptor, (HomeIsForeign ? EntityType.Homes : EntityType.Home), "", false);
+                Result = await DeleteItem(HomeID, "", HomeDescriptor, (HomeIsForeign ? EntityType.GuestHomes : EntityType.Homes), "", false);
                 if (Result)
                 {
                     ReloadItemsFromDatabase();

@@ -248,7 +248,7 @@ namespace Jalvabex.Mobile.DeviceModels
 
             if (EndpointType == EndpointType.DoorLock)
             {
-                isOn = GetEndpointValueInt(EndpointValueType.DoorLockState, (int)DoorLockStatus.Unlocked, valuesInParams) == (int)DoorLockStatus.Locked;
+                isOn = GetEndpointValueInt(EndpointValueType.DoorLockState, (int)DoorLockStatus.Locked, valuesInParams) == (int)DoorLockStatus.Unlocked;
             }
             else
             {
@@ -273,7 +273,7 @@ namespace Jalvabex.Mobile.DeviceModels
 
             if (EndpointType == EndpointType.DoorLock)
             {
-                ev = new EndpointValue { ValueType = EndpointValueType.DoorLockState, Value = (pIsOn) ? ((int)DoorLockStatus.Locked).ToString() : ((int)DoorLockStatus.Unlocked).ToString() };
+                ev = new EndpointValue { ValueType = EndpointValueType.DoorLockState, Value = (pIsOn) ? ((int)DoorLockStatus.Unlocked).ToString() : ((int)DoorLockStatus.Locked).ToString() };
             }
             else
             {
