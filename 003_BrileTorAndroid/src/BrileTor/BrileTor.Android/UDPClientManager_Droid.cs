@@ -18,7 +18,7 @@ namespace MineNo.Droid
             {
                 if (client == null)
                 {
-                    client = new UdpClient(new IPEndPoint(IPAddress.Any, 0));
+                    client = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
                     client.EnableBroadcast = true;
                     client.Client.ReceiveTimeout = READ_TIMEOUT;
                 }

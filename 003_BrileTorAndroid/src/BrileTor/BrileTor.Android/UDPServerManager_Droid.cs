@@ -18,7 +18,7 @@ namespace MineNo.Droid
             {
                 if (server == null)
                 {
-                    server = new UdpClient(new IPEndPoint(IPAddress.Any, port));
+                    server = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
                     server.EnableBroadcast = true;
                 }
             }
