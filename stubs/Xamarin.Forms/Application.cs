@@ -9,7 +9,6 @@ namespace Xamarin.Forms
     public partial class Application : Element
     {
         Page mainPage;
-        ResourceDictionary resources;
 
         public Application()
         {
@@ -37,26 +36,9 @@ namespace Xamarin.Forms
 
         public ResourceDictionary Resources
         {
-            get
-            {
-                if (resources == null)
-                    Resources = new ResourceDictionary();
-                return resources;
-            }
-            set
-            {
-                if (resources != null)
-                    resources.ValuesChanged -= OnResourcesChanged;
-                resources = value;
-                if (resources != null)
-                    resources.ValuesChanged += OnResourcesChanged;
-                ReapplyResources();
-            }
+            get { return OwnResources ?? SetOwnResources(new ResourceDictionary()); }
+            set { SetOwnResources(value); }
         }
-
-        internal override ResourceDictionary OwnResources => resources;
-
-        void OnResourcesChanged(object sender, EventArgs e) => ReapplyResources();
 
         protected internal override IEnumerable<Element> LogicalChildren =>
             AppNavigation.Instance.NavigationStack.Concat(AppNavigation.Instance.ModalStack);

@@ -78,7 +78,21 @@ namespace Xamarin.Forms
                 SetValueCore(property, value, false, true);
         }
 
-        internal virtual ResourceDictionary OwnResources => null;
+        // The Resources of a VisualElement or the Application
+        internal ResourceDictionary OwnResources { get; private set; }
+
+        internal ResourceDictionary SetOwnResources(ResourceDictionary value)
+        {
+            if (OwnResources != null)
+                OwnResources.ValuesChanged -= OnResourcesChanged;
+            OwnResources = value;
+            if (OwnResources != null)
+                OwnResources.ValuesChanged += OnResourcesChanged;
+            ReapplyResources();
+            return value;
+        }
+
+        void OnResourcesChanged(object sender, EventArgs e) => ReapplyResources();
 
         internal bool TryFindResource(string key, out object value)
         {
@@ -113,7 +127,6 @@ namespace Xamarin.Forms
 
     public partial class VisualElement : Element
     {
-        ResourceDictionary resources;
         readonly AttachedCollection<Behavior> behaviors;
 
         public VisualElement()
@@ -166,26 +179,9 @@ namespace Xamarin.Forms
 
         public ResourceDictionary Resources
         {
-            get
-            {
-                if (resources == null)
-                    Resources = new ResourceDictionary();
-                return resources;
-            }
-            set
-            {
-                if (resources != null)
-                    resources.ValuesChanged -= OnResourcesChanged;
-                resources = value;
-                if (resources != null)
-                    resources.ValuesChanged += OnResourcesChanged;
-                ReapplyResources();
-            }
+            get { return OwnResources ?? SetOwnResources(new ResourceDictionary()); }
+            set { SetOwnResources(value); }
         }
-
-        internal override ResourceDictionary OwnResources => resources;
-
-        void OnResourcesChanged(object sender, EventArgs e) => ReapplyResources();
 
         internal override void ReapplyResources()
         {
