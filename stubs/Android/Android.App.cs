@@ -114,6 +114,15 @@ namespace Android.App
             lock (shown)
                 shown.Remove(id);
         }
+
+        internal List<Notification> Shown
+        {
+            get
+            {
+                lock (shown)
+                    return new List<Notification>(shown.Values);
+            }
+        }
     }
 
     [Flags]

@@ -131,7 +131,10 @@ namespace Android.Content
     {
         public IntentFilterAttribute(string[] actions)
         {
+            Actions = actions;
         }
+
+        public string[] Actions { get; }
 
         public string[] Categories { get; set; }
     }

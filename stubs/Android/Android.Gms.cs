@@ -1,5 +1,6 @@
 // Stand-in for the Google Play Services bindings (Xamarin.GooglePlayServices.Base/.Location): the fused location provider of a plain phone.
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using Android.Content;
 using Android.OS;
@@ -114,20 +115,34 @@ namespace Android.Gms.Location
         public static Api API { get; } = new Api();
         public static IFusedLocationProviderApi FusedLocationApi { get; } = new FusedLocationProvider();
 
-        // The phone stands still at one position and reports it once per request.
+        // Where the phone is (Madrid, Puerta del Sol, until the text screen's `gps` moves it); each move is a new fix for the requests made.
         sealed class FusedLocationProvider : Java.Lang.Object, IFusedLocationProviderApi
         {
-            static readonly Location position = new Location { Latitude = 40.4168, Longitude = -3.7038 };
+            static Location position = new Location { Latitude = 40.4168, Longitude = -3.7038 };
+            static readonly List<(LocationCallback Callback, SynchronizationContext Looper)> requests = new List<(LocationCallback, SynchronizationContext)>();
+
             public Location GetLastLocation(GoogleApiClient client) => position;
 
             public void RequestLocationUpdates(GoogleApiClient client, LocationRequest request, LocationCallback callback, Looper looper)
             {
+                lock (requests)
+                    requests.Add((callback, SynchronizationContext.Current));
                 Handler.Dispatch(SynchronizationContext.Current, () =>
                 {
                     callback.OnLocationAvailability(new LocationAvailability { IsLocationAvailable = true });
                     callback.OnLocationResult(new LocationResult { LastLocation = position });
                 });
             }
+
+            internal static void MoveTo(double latitude, double longitude)
+            {
+                position = new Location { Latitude = latitude, Longitude = longitude };
+                lock (requests)
+                    foreach (var r in requests)
+                        Handler.Dispatch(r.Looper, () => r.Callback.OnLocationResult(new LocationResult { LastLocation = position }));
+            }
         }
+
+        internal static void MoveTo(double latitude, double longitude) => FusedLocationProvider.MoveTo(latitude, longitude);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Plugin.Geolocator: the phone's GPS, which reports the position it holds (a test may move it).
+// Stand-in for Plugin.Geolocator: the phone's GPS, which reports where the phone is (the Android stand-in's location provider; the text screen's `gps` moves it).
 using System.Threading.Tasks;
 using Plugin.Geolocator.Abstractions;
 
@@ -26,14 +26,12 @@ namespace Plugin.Geolocator
 
     public class GeolocatorImplementation : IGeolocator
     {
-        // Where the phone is: Madrid, Puerta del Sol.
-        public Position Position { get; set; } = new Position { Latitude = 40.4168, Longitude = -3.7038 };
-
         public double DesiredAccuracy { get; set; } = 100;
 
         public Task<Position> GetPositionAsync(int timeoutMilliseconds)
         {
-            return Task.FromResult(new Position { Latitude = Position.Latitude, Longitude = Position.Longitude });
+            var fix = Android.Gms.Location.LocationServices.FusedLocationApi.GetLastLocation(null);
+            return Task.FromResult(new Position { Latitude = fix.Latitude, Longitude = fix.Longitude });
         }
     }
 }

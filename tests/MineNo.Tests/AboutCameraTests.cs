@@ -66,5 +66,31 @@ namespace MineNo.Tests
             Assert.Contains("CustomListView #lvItems (0 items)", screen.Substring(screen.LastIndexOf("> answer OK")));
             Assert.Empty(Directory.GetFiles(pictures));
         }
+
+        [Fact]
+        public void GeofencingEnterConfirmsAndCallsTheCloud()
+        {
+            using var session = new AppSession();
+            long door = (long)ScenesTests.SeedHome(session)["EndpointID"];
+            lock (session.Cloud.State)
+            {
+                var s = session.Cloud.State;
+                var home = s.Homes.Single();
+                home.Data["Location"] = new JObject { ["Latitude"] = "40.4153", ["Longitude"] = "-3.6845", ["Radius"] = 200 };
+                long id = s.NextID();
+                s.Scenes[id] = new JObject { ["SceneID"] = id, ["HomeID"] = home.HomeID, ["Description"] = "Arrival",
+                    ["Geofence"] = new JObject { ["OnEnter"] = true, ["RequiresConfirmation"] = true },
+                    ["EndpointValues"] = JArray.Parse("[{'EndpointID':" + door + ",'Values':[{'ValueType':'DoorLockState','Value':'2'}]}]") };
+            }
+
+            // LocationService started on boot; two fixes at the home's own position (no stay is waited there), then the notification's tap.
+            var screen = session.Run(AppSession.SignIn.Concat(new[] { "wait 1", "gps 40.4153 -3.6845", "wait 1", "gps 40.4153 -3.6845", "wait 2",
+                "tap You are arriving to Casa", "answer Ok", "wait 1" }).ToArray());
+
+            Assert.Contains("[notification] You are arriving to Casa.: Confirm scenes execution.", screen);
+            Assert.Contains("[dialog] Do you want to run the scenes associated to entering Casa? [OK] [Cancel]", screen);
+            lock (session.Cloud.State)
+                Assert.Equal("2", session.Cloud.State.GetValue(door, "DoorLockState"));
+        }
     }
 }

@@ -184,8 +184,10 @@ namespace Xamarin.Forms.Platform.Android
         {
             if (verb == "answer")
                 return Answer(rest);
+            if (verb == "gps")
+                return MovePhone(rest);
             if (verb != "tap" && verb != "type" && verb != "pick" && verb != "toggle" && verb != "set" && verb != "swipe" && verb != "back")
-                return "! unknown command: " + verb + " (tap, type, pick, toggle, set, swipe, back, answer, wait, screen, quit)";
+                return "! unknown command: " + verb + " (tap, type, pick, toggle, set, swipe, back, answer, gps, wait, screen, quit)";
             ScreenDialog open = BlockingDialog();
             if (open != null)
                 return "! a dialog is open: answer it first";
@@ -250,7 +252,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             Item item = Find(items, query, IsTappable) ?? Find(items, query, i => true) ?? FindInside(items, query);
             if (item == null)
-                return "! no such target: " + query;
+                return OpenNotification(query) ? null : "! no such target: " + query;
             // an input-transparent view passes the touch to its parent: only the parent need be enabled
             if (!IsEnabled(item.Element is VisualElement see && see.InputTransparent ? item.Element.Parent : item.Element))
                 return "! disabled: " + query;
@@ -529,7 +531,33 @@ namespace Xamarin.Forms.Platform.Android
                         sb.Append(" [").Append(b).Append(']');
                     sb.Append('\n');
                 }
+            foreach (global::Android.App.Notification n in Shade.Shown)
+                sb.Append("[notification] ").Append(n.Title).Append(": ").Append(n.Text).Append('\n');
             return sb.ToString();
+        }
+
+        static global::Android.App.NotificationManager Shade =>
+            (global::Android.App.NotificationManager)global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.NotificationService);
+
+        // A tap on a notification in the shade sends its content intent.
+        static bool OpenNotification(string query)
+        {
+            global::Android.App.Notification n = Shade.Shown.FirstOrDefault(x => x.Title != null && x.Title.IndexOf(query, StringComparison.OrdinalIgnoreCase) >= 0);
+            if (n?.ContentIntent == null)
+                return false;
+            global::Android.App.Application.Context.StartActivity(n.ContentIntent.Intent);
+            return true;
+        }
+
+        // `gps <latitude> <longitude>`: the phone is now there and its location provider reports a fix.
+        static string MovePhone(string rest)
+        {
+            string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length != 2 || !double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out double latitude)
+                || !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out double longitude))
+                return "! usage: gps <latitude> <longitude>";
+            global::Android.Gms.Location.LocationServices.MoveTo(latitude, longitude);
+            return null;
         }
 
         static List<Item> Collect()

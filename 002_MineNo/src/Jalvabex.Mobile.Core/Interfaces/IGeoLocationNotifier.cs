@@ -1,10 +1,14 @@
 namespace Jalvabex.Mobile.Core.Interfaces
 {
+    /// <summary>
+    /// A home fence crossed; SolidLocationManager names the same two events ArrivingHome and ExitingHome
+    /// </summary>
     public enum HomeGeoEvent
     {
         Entered,
-        ArrivingHome,
-        ExitingHome
+        Left,
+        ArrivingHome = Entered,
+        ExitingHome = Left
     }
 
     /// <summary>

@@ -100,7 +100,7 @@ namespace MineNo.Droid
                 NotificationManager notificationManager = this.GetSystemService(Context.NotificationService) as NotificationManager;
 
                 int NotificationID = GetNotificationID(HomeID, Event);
-                var cancelNotification = GetNotificationID(HomeID, Event == HomeGeoEvent.ArrivingHome ? HomeGeoEvent.ExitingHome : HomeGeoEvent.ArrivingHome);
+                var cancelNotification = GetNotificationID(HomeID, Event == HomeGeoEvent.Entered ? HomeGeoEvent.Left : HomeGeoEvent.Entered);
 
                 var newIntent = new Intent(this, typeof(MainActivity));
                 newIntent.PutExtra("GeoNotification", true);
@@ -229,10 +229,10 @@ namespace MineNo.Droid
         {
             NotificationManager notificationManager = this.GetSystemService(Context.NotificationService) as NotificationManager;
 
-            int NotificationID = GetNotificationID(homeID, HomeGeoEvent.ArrivingHome);
+            int NotificationID = GetNotificationID(homeID, HomeGeoEvent.Entered);
             notificationManager.Cancel(NotificationID);
 
-            int NotificationID2 = GetNotificationID(homeID, HomeGeoEvent.ExitingHome);
+            int NotificationID2 = GetNotificationID(homeID, HomeGeoEvent.Left);
             notificationManager.Cancel(NotificationID2);
 
         }
