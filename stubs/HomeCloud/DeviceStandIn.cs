@@ -1,6 +1,8 @@
-// Stand-in for the devices (the gateways in the cloud store and one new device in set-up mode): the HACommand UDP protocol on loopback.
+// Stand-in for the devices (the gateways in the cloud store and one new device in set-up mode): the HACommand UDP protocol on loopback,
+// and the firmware file the app sends over TCP on the same port.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -30,7 +32,13 @@ namespace HomeCloud
 
         readonly Store store;
         readonly List<UdpClient> sockets = new List<UdpClient>();
+        readonly TcpListener firmwarePort = new TcpListener(IPAddress.Loopback, UDPManagerBase.PortClient);
         int setupNumber = 1;
+        // The MAC of the last device told to reboot (RESET): it takes the next firmware file.
+        byte[] rebooted;
+
+        /// <summary>Every firmware file the devices took, in the order they came.</summary>
+        public readonly List<byte[]> FirmwareReceived = new List<byte[]>();
 
         DeviceStandIn(Store store)
         {
@@ -39,6 +47,7 @@ namespace HomeCloud
             {
                 foreach (var a in Addresses)
                     sockets.Add(new UdpClient(new IPEndPoint(IPAddress.Parse(a), UDPManagerBase.PortClient)));
+                firmwarePort.Start();
             }
             catch (SocketException)
             {
@@ -47,6 +56,7 @@ namespace HomeCloud
             }
             foreach (var s in sockets)
                 Task.Run(() => Loop(s));
+            Task.Run(TakeFirmware);
         }
 
         /// <summary>Starts the devices of the store; null when the port is taken (another stand-in already answers there).</summary>
@@ -63,7 +73,11 @@ namespace HomeCloud
             }
         }
 
-        public void Dispose() => sockets.ForEach(s => s.Close());
+        public void Dispose()
+        {
+            sockets.ForEach(s => s.Close());
+            firmwarePort.Stop();
+        }
 
         /// <summary>The MAC of the device in set-up mode: a new one once the app has registered the last.</summary>
         public byte[] SetupMac
@@ -104,6 +118,41 @@ namespace HomeCloud
                 catch (Exception)
                 {
                     // a packet the devices do not understand, or the app's socket went away
+                }
+            }
+        }
+
+        /// <summary>The device being updated reads the whole file ("FIRMWARE model version"), closes the connection, installs it
+        /// and reboots: from then on it reports the file's version, to the app and to the cloud.</summary>
+        async Task TakeFirmware()
+        {
+            while (true)
+            {
+                TcpClient app;
+                try
+                {
+                    app = await firmwarePort.AcceptTcpClientAsync();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                using (app)
+                {
+                    var file = new MemoryStream();
+                    await app.GetStream().CopyToAsync(file);
+                    string version = Encoding.ASCII.GetString(file.ToArray()).Trim().Split(' ').Last();
+                    lock (store)
+                    {
+                        FirmwareReceived.Add(file.ToArray());
+                        var device = rebooted == null ? null : DeviceAt(rebooted);
+                        if (device == null)
+                            continue;
+                        var fw = store.Firmware.Find(f => (string)f["DeviceModelDesc"] == (string)device["DeviceModel"]);
+                        device["FirmwareVersion"] = version;
+                        device["NewFirmwareAvailable"] = fw != null && (string)fw["LatestVersion"] != version;
+                        store.Bump(store.HomeOf(device), "Devices");
+                    }
                 }
             }
         }
@@ -168,6 +217,9 @@ namespace HomeCloud
                     break;
                 case Command.LEAVE:
                     break;
+                case Command.RESET:
+                    rebooted = mac;
+                    goto default;
                 default:
                     // A command to an endpoint: the store takes it as the cloud's command service does; anything else is just acknowledged.
                     bool ok = endpoint == null || Apply((Command)h.CommandID, rq, p, endpoint);

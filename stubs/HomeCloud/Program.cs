@@ -16,7 +16,7 @@ namespace HomeCloud
             Console.WriteLine("  export HOMECLOUD_FIRMWARE_URL=" + server.FirmwareUrl);
             Console.WriteLine("  export HOMECLOUD_HELP_PREFIX=" + server.HelpPrefix);
             if (server.Devices != null)
-                Console.WriteLine("Devices on udp 127.0.0.1:" + Jalvabex.Mobile.Core.UDPHandling.UDPManagerBase.PortClient + "; for set-up mode: export DEVICE_SETUP_ADDRESS=127.0.0.1 (home Wi-Fi " + DeviceStandIn.HomeWiFi + ", key " + DeviceStandIn.HomeWiFiKey + ")");
+                Console.WriteLine("Devices on udp and tcp 127.0.0.1:" + Jalvabex.Mobile.Core.UDPHandling.UDPManagerBase.PortClient + "; for set-up mode: export DEVICE_SETUP_ADDRESS=127.0.0.1 (home Wi-Fi " + DeviceStandIn.HomeWiFi + ", key " + DeviceStandIn.HomeWiFiKey + ")");
             var stop = new ManualResetEventSlim();
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             new Thread(() => { while (Console.In.ReadLine() != null) { } stop.Set(); }) { IsBackground = true }.Start();

@@ -1,4 +1,7 @@
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using HomeCloud;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -132,12 +135,39 @@ namespace MineNo.Tests
         {
             using var session = new AppSession();
             SeedHome(session);
-            var screen = Run(session, "pick Devices", "tap imgFirmwareUpdate", "answer OK", "wait 3", "answer OK", "wait 1");
+            var screen = Run(session, "pick Devices", "tap imgFirmwareUpdate", "answer OK", "wait 3", "answer OK", "wait 1",
+                "back", "back", "wait 3", "tap Settings", "pick Devices");
 
             Assert.Contains("1. Hub | Version - 1.0.0 | svg:Images.FirmwareUpdate", screen);
             Assert.Contains("== ModalWaitWithProgressbarPage ==", screen);
             Assert.Contains("[dialog] The firmware update was completed successfully.", screen);
             Assert.Contains("1. Hub | Version - 2.1.0 | svg:Images.LinkMultiEndpoints", After(screen, "wait 1"));
+            // after the next sync with the cloud
+            Assert.Contains("1. Hub | Version - 2.1.0 | svg:Images.LinkMultiEndpoints", After(screen, "pick Devices"));
+            lock (session.Cloud.State)
+            {
+                var s = session.Cloud.State;
+                var fw = s.Firmware.Find(f => (string)f["DeviceModelDesc"] == "HPA-4970");
+                using var zip = new ZipArchive(new MemoryStream(Firmware.Zip(s)));
+                var file = new MemoryStream();
+                using (var entry = zip.GetEntry((string)fw["Filename"]).Open())
+                    entry.CopyTo(file);
+                Assert.Equal(file.ToArray(), Assert.Single(session.Cloud.Devices.FirmwareReceived));
+                Assert.Equal("2.1.0", (string)Named(s.Devices, "Hub")["FirmwareVersion"]);
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdateOfADeviceThatCannotBeReachedDoesNotStart()
+        {
+            using var session = new AppSession();
+            SeedHome(session);
+            var screen = session.Run(AppSession.SignIn.Concat(new[] { "tap Settings", "pick Devices", "tap imgFirmwareUpdate" }).ToArray(),
+                () => session.Cloud.Devices.Dispose(), "answer OK", "wait 1");
+
+            Assert.Contains("[dialog] The firmware update could not be started, please wait a few seconds and try again.", screen);
+            lock (session.Cloud.State)
+                Assert.Equal("1.0.0", (string)Named(session.Cloud.State.Devices, "Hub")["FirmwareVersion"]);
         }
     }
 }

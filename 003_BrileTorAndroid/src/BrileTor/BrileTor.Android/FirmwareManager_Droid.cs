@@ -1,9 +1,12 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using Jalvabex.Mobile.Core.Interfaces;
+using Jalvabex.Mobile.Core.UDPHandling;
 [assembly: Xamarin.Forms.Dependency(typeof(MineNo.Droid.FirmwareManager_Droid))]
 
 namespace MineNo.Droid
@@ -34,15 +37,26 @@ namespace MineNo.Droid
             currentProgress = 125;
         }
 
-        // The transport that carries a firmware file to a device is not known (the first commit has no implementation of it,
-        // and the device's UDP protocol has no firmware command): this checks the downloaded file is there and reports
-        // progress to completion, which is what the callers poll for.
+        // The file goes to the device in one TCP connection to its port (UDPManagerBase.PortClient); the device closes it once it has the whole file.
         public void UpgradeFirmware(string deviceIP, string fileName)
         {
             currentProgress = 0;
-            if (!File.Exists(Path.Combine(FirmwareFolder, fileName)))
-                throw new FileNotFoundException("Firmware file not downloaded", fileName);
-            currentProgress = 100;
+            byte[] firmware = File.ReadAllBytes(Path.Combine(FirmwareFolder, fileName));
+            using (TcpClient device = new TcpClient())
+            {
+                device.Connect(IPAddress.Parse(deviceIP), UDPManagerBase.PortClient);
+                NetworkStream stream = device.GetStream();
+                int sent = 0;
+                while (sent < firmware.Length)
+                {
+                    int count = Math.Min(1024, firmware.Length - sent);
+                    stream.Write(firmware, sent, count);
+                    sent += count;
+                    currentProgress = (int)(100L * sent / firmware.Length);
+                }
+                device.Client.Shutdown(SocketShutdown.Send);
+                stream.Read(new byte[1], 0, 1);
+            }
         }
 
         public int GetCurrentProgress()
@@ -57,11 +71,7 @@ namespace MineNo.Droid
 
         byte[] Download(string url)
         {
-            Uri uri = new Uri(url);
-            if (!uri.IsLoopback)
-                throw new HttpRequestException("The phone's network (127.0.0.0/8) does not reach " + uri.Host);
-
-            using (HttpResponseMessage response = http.Send(new HttpRequestMessage(HttpMethod.Get, uri), HttpCompletionOption.ResponseHeadersRead))
+            using (HttpResponseMessage response = http.Send(new HttpRequestMessage(HttpMethod.Get, url), HttpCompletionOption.ResponseHeadersRead))
             {
                 response.EnsureSuccessStatusCode();
                 long total = response.Content.Headers.ContentLength ?? 0;

@@ -18,7 +18,7 @@ namespace MineNo.Droid
             {
                 if (client == null)
                 {
-                    client = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+                    client = new UdpClient(new IPEndPoint(IPAddress.Any, 0));
                     client.EnableBroadcast = true;
                     client.Client.ReceiveTimeout = READ_TIMEOUT;
                 }
@@ -48,7 +48,7 @@ namespace MineNo.Droid
 
         public void SendToAsync(byte[] data, string ipAddress, int port)
         {
-            Client.Send(data, data.Length, new IPEndPoint(UDPServerManager_Droid.PhoneNetworkAddress(ipAddress), port));
+            Client.Send(data, data.Length, new IPEndPoint(IPAddress.Parse(ipAddress), port));
         }
 
         public void CloseAndDisponse()

@@ -18,7 +18,7 @@ namespace MineNo.Droid
             {
                 if (server == null)
                 {
-                    server = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
+                    server = new UdpClient(new IPEndPoint(IPAddress.Any, port));
                     server.EnableBroadcast = true;
                 }
             }
@@ -57,7 +57,7 @@ namespace MineNo.Droid
 
         public int SendTo(byte[] data, string ipAddress, int port)
         {
-            IPEndPoint target = new IPEndPoint(PhoneNetworkAddress(ipAddress), port);
+            IPEndPoint target = new IPEndPoint(IPAddress.Parse(ipAddress), port);
             lock (locker)
             {
                 return (server == null) ? 0 : server.Send(data, data.Length, target);
@@ -87,15 +87,6 @@ namespace MineNo.Droid
                 }
             }
             broadcastAddresses = addresses;
-        }
-
-        // The phone's only network is the stand-in's Wi-Fi on 127.0.0.0/8 (stubs/Android): any other address is unreachable from it.
-        internal static IPAddress PhoneNetworkAddress(string ipAddress)
-        {
-            IPAddress address = IPAddress.Parse(ipAddress);
-            if (!IPAddress.IsLoopback(address))
-                throw new SocketException((int)SocketError.NetworkUnreachable);
-            return address;
         }
     }
 }
