@@ -55,7 +55,7 @@ namespace MineNo.Droid
                     currentProgress = (int)(100L * sent / firmware.Length);
                 }
                 device.Client.Shutdown(SocketShutdown.Send);
-                stream.Read(new byte[1], 0, 1);
+                stream.Read(new byte[1], 0, 1); // returns when the device closes the connection
             }
         }
 
