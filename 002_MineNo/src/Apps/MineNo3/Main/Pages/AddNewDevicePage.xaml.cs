@@ -176,6 +176,7 @@ namespace Jalvabex.Mobile.Core.Pages
                     switch (param)
                     {
                         case 0://Return to basic information
+                            CurrentView = ViewBeingDisplayed.Basic;
                             ShowForthButton();
                             break;
                         case 1://When This happens, go to WiFiNetworks View
@@ -316,6 +317,7 @@ namespace Jalvabex.Mobile.Core.Pages
                             SetBottomLayerVisibility(false);
                             HideRightButton();
                         }
+                        ((VisualElement)lyCenter.Children[0]).IsVisible = true;
 
                         //StartRegistrationSelectedDevice is going to perform the transition in the MessaginCenter, so, there is no need to display anything else here.
                         return;
