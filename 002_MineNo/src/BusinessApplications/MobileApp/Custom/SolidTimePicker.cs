@@ -67,6 +67,8 @@ namespace Jalvabex.Mobile.Core.Controls
 			btnMinutes.Opacity = 1;
 			btnMinutesPlus1.TextColor = Color.Gray;
 			btnMinutesPlus1.Opacity = .5;
+			lyForPickerTT.Children.Remove(btnAM);
+			lyForPickerTT.Children.Remove(btnPM);
 			if (hours >= 12)
 			{
 				lyForPickerTT.Children.Add(btnAM, 0, 0);
