@@ -381,6 +381,7 @@ namespace Jalvabex.Mobile.Core.Pages
             WaitingDlg.Title = StringResources.Instance.Common.PleaseWait;
             try
             {
+                string vOldFirstname = pAccount.Firstname, vOldLastname = pAccount.Lastname, vOldLanguageCode = pAccount.LanguageCode;
                 if ((Model.Firstname.ToLower() != pAccount.Firstname.ToLower()) ||
                     (Model.Lastname.ToLower() != pAccount.Lastname.ToLower()) ||
                     (Model.LanguageCode != pAccount.LanguageCode.ToUpper()))
@@ -444,9 +445,12 @@ namespace Jalvabex.Mobile.Core.Pages
                     Result = await Model.StoreAccountDataToTheCloud(pAccount);
                     if (!Result)
                     {
+                        pAccount.Firstname = vOldFirstname;
+                        pAccount.Lastname = vOldLastname;
+                        pAccount.LanguageCode = vOldLanguageCode;
                         if (await UserDialogsHelper.ConfirmDialog(StringResources.Instance.Common.Retry, StringResources.Instance.Common.CloudErrorOperation, StringResources.Instance.Common.Retry, ""))
                         {
-                            await ConfirmOperation();
+                            Result = await ConfirmOperation();
                         }
                     }
                 }
