@@ -435,12 +435,9 @@ namespace Jalvabex.Mobile.Core.Pages
                 {
                     WaitingDlg.Show();
                     Result = await Model.StoreAccountDataToTheCloud(pAccount);
-                    if (!Result)
+                    while (!Result && await UserDialogsHelper.ConfirmDialog(StringResources.Instance.Common.Retry, StringResources.Instance.Common.CloudErrorOperation, StringResources.Instance.Common.Retry, ""))
                     {
-                        if (await UserDialogsHelper.ConfirmDialog(StringResources.Instance.Common.Retry, StringResources.Instance.Common.CloudErrorOperation, StringResources.Instance.Common.Retry, ""))
-                        {
-                            await ConfirmOperation();
-                        }
+                        Result = await Model.StoreAccountDataToTheCloud(pAccount);
                     }
                 }
             }
