@@ -18,6 +18,7 @@ namespace Jalvabex.Mobile.Core.Pages
         Command<Button> SegmentedClickedCommand;
         SolidSegmentedButton btnBasicInformation, btnAdvanceSettings;
         string OriginaltxtDeviceName;
+        bool OriginalAutomaticFirmwareUpdate;
         SolidSwitch swAutomaticFirmwareUpdate;
         AdvancedSettingsBaseView lyAdvancedCfgFromModel;
         bool DoAdvancedInitialValidation;
@@ -27,11 +28,12 @@ namespace Jalvabex.Mobile.Core.Pages
             InitializeComponent ();
             toolBar.SetToolbarTitle(StringResources.Instance.Common.Device);
             toolBar.SwitchToConfirmButton();
-            OriginaltxtDeviceName = Model.DeviceNameText;
             Model.DeviceNameText = theDevice.Description;
+            OriginaltxtDeviceName = Model.DeviceNameText.ToLower();
             Model.DeviceID = theDevice.DeviceID;
             Model.ErrorMessageText = "";
             Model.AutomaticFirmwareUpdate = theDevice.AutomaticFirmwareUpdate;
+            OriginalAutomaticFirmwareUpdate = Model.AutomaticFirmwareUpdate;
 
             lyTop.Padding = new Thickness(MobileDeviceHelper.Instance.PaddingHorizontalValue, 0, MobileDeviceHelper.Instance.PaddingHorizontalValue, 0);
             lblEnterDeviceName.Text = StringResources.Instance.DevicesPage.DeviceNamePromt;
@@ -164,7 +166,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
         async private Task EditDevice()
         {
-            if (Model.DeviceNameText.ToLower() != OriginaltxtDeviceName || 
+            if (Model.DeviceNameText.ToLower() != OriginaltxtDeviceName || Model.AutomaticFirmwareUpdate != OriginalAutomaticFirmwareUpdate ||
                       (lyAdvancedCfgFromModel != null && lyAdvancedCfgFromModel.HasChanges()))
             {
                 bool ok = false;
@@ -190,7 +192,11 @@ namespace Jalvabex.Mobile.Core.Pages
                     if (await UserDialogsHelper.ConfirmDialog(StringResources.Instance.Common.Retry, StringResources.Instance.Common.CloudErrorOperation,
                         StringResources.Instance.Common.Retry, ""))
                     {
-                        await Model.EditDevice();
+                        if (await Model.EditDevice())
+                        {
+                            MessagingCenter.Send(this, "NewDeviceWasAdded");
+                            CanClosePage = true;
+                        }
                     }
                 }
             }
