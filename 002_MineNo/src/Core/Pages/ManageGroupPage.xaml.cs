@@ -74,6 +74,7 @@ namespace Jalvabex.Mobile.Core.Pages
         private async Task<bool> ConfirmOperation()
         {
             bool Result = false;
+            string previousDescription = pGroup.Description;
             
             IProgressDialog WaitingDlg = UserDialogs.Instance.Loading();
             WaitingDlg.Title = StringResources.Instance.Common.PleaseWait;
@@ -91,6 +92,8 @@ namespace Jalvabex.Mobile.Core.Pages
             }
             finally
             {
+                if (!Result)
+                    pGroup.Description = previousDescription;
                 WaitingDlg.Hide();
             }
             return Result;
