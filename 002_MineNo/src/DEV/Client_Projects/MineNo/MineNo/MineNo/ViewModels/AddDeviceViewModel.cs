@@ -780,6 +780,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                                 PleaseWaitText = StringResources.Instance.DevicesPage.PreparingDeviceForFirmwareUpgrade;
 
                                 Cicle = 2;
+                                NumberOfPinsForFrmUpdate = 20;
                                 if (RebootRequired)
                                 {
                                     RebootRequired = false;
@@ -1532,6 +1533,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                 PleaseWaitText = string.Format(StringResources.Instance.DevicesPage.ReconnectWiFiManually, IsTabletIsPhoneDescription);
             }
 
+            ProgState = ProgressState.StoringOnCloud;
             if (await IsCloudAvailableByGetAccount())
             {
                 NumberOfGetAccountsOK += 1;
@@ -1565,9 +1567,12 @@ namespace Jalvabex.Mobile.Core.ViewModels
                             ProgState = ProgressState.Error;
                     }
                 }
+                else
+                    ProgState = ProgressState.StoreOnCloud;
             }
             else
             {
+                ProgState = ProgressState.StoreOnCloud;
                 if (FinalProcessorCicle == 2)
                 {
                     wifiManager.ForgetWiFiNetwork(WiFiNameOfConnectedDevice);
@@ -1734,6 +1739,8 @@ namespace Jalvabex.Mobile.Core.ViewModels
         public bool StartRegistrationSelectedDevice()
         {
             bool IsSelected = false;
+            foreach (TextCellViewModel tcvm in plvAvailableDevices)
+                if (tcvm.IsSelected) IsSelected = true;
             Device.BeginInvokeOnMainThread(() =>
             {
                 //Finds the current selected device
@@ -2056,7 +2063,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 
             var StoreDeviceAndEndpointsResult = await HCSBiz.CreateDeviceAndEndpoints(NewDevice, TheEndpoints);
 
-            if (TheDeviceModel.UsesBluetooth)
+            if (TheDeviceModel.UsesBluetooth && ResponseContractHelper.ResponseIsSuccess(StoreDeviceAndEndpointsResult.ResponseStatus))
             {
                 uint deviceID = (uint)StoreDeviceAndEndpointsResult.Device.DeviceID;
                 BLEInterface.Singleton().SetSysConfig(deviceID, false, false);
