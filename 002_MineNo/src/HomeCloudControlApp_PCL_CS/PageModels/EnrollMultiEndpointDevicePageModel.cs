@@ -572,10 +572,10 @@ namespace Jalvabex.Mobile.PageModels
 								var EnrollEndpointResult = await HCSBiz.EnrollEndpoint(tmEndpointProperty);
 								if (ResponseContractHelper.ResponseIsSuccess(EnrollEndpointResult?.ResponseStatus))
 								{
+									TheNewEndpointID = EnrollEndpointResult.EndpointID;
 									var EnabledMasterUserResult = await HCSCommandBiz.ForceMasterUserSynchronization(EnrollEndpointResult.EndpointID);
 									if (ResponseContractHelper.CommandResponseIsSuccess(EnabledMasterUserResult))
 									{
-										TheNewEndpointID = EnrollEndpointResult.EndpointID;
 										SelectedModelInstructionsText = StringResources.Instance.DevicesPage.HPA4970_Enroll_StartedPressButton;
 										TextButtonOk = StringResources.Instance.Common.Continue;
 										IsbtnCancelVisible = true;
@@ -615,6 +615,9 @@ namespace Jalvabex.Mobile.PageModels
 						break;
 					}
 				}
+
+				if (CurrentStep != StepsForEnrollment.Step3)
+					ErrorFound = true;
 			}
 
 			if (!EnrollStarted || ErrorFound)
@@ -718,10 +721,10 @@ namespace Jalvabex.Mobile.PageModels
 								var EnrollEndpointResult = await HCSBiz.EnrollEndpoint(tmEndpointProperty);
 								if (ResponseContractHelper.ResponseIsSuccess(EnrollEndpointResult?.ResponseStatus))
 								{
+									TheNewEndpointID = EnrollEndpointResult.EndpointID;
 									var EnabledMasterUserResult = await HCSCommandBiz.ForceMasterUserSynchronization(EnrollEndpointResult.EndpointID);
 									if (ResponseContractHelper.CommandResponseIsSuccess(EnabledMasterUserResult))
 									{
-										TheNewEndpointID = EnrollEndpointResult.EndpointID;
 										SelectedModelInstructionsText = StringResources.Instance.DevicesPage.HPA4970_Enroll_ConfirmUnlockIsWorkingPrompt;
 										TextButtonOk = StringResources.Instance.Common.Continue;
 										IsbtnCancelVisible = true;
