@@ -102,6 +102,10 @@ namespace Jalvabex.Mobile.Core.Pages
 
             if (string.IsNullOrWhiteSpace(Url))
             {
+                AIndicator.IsVisible = false;
+                AIndicator.IsRunning = false;
+                lblPleaseWait.IsVisible = false;
+
                 await UserDialogs.Instance.AlertAsync(StringResources.Instance.Common.CloudErrorOperation, MessageTitle, StringResources.Instance.Common.Ok);
             }
             else
