@@ -127,9 +127,6 @@ namespace Jalvabex.Mobile.Data
             {
                 database.Execute("UPDATE Account SET Firstname=?, LanguageCode=? WHERE ID=1", firstname, languageCode);
 
-                pAccount.Firstname = firstname;
-                pAccount.LanguageCode = languageCode;
-
                 Account.Firstname = firstname;
                 Account.LanguageCode = languageCode;
             }
@@ -609,7 +606,7 @@ namespace Jalvabex.Mobile.Data
                 database.Execute(string.Format("UPDATE Groups SET IsSelected = 0 WHERE HomeID = {0}", CurrentHome.HomeID));
                 database.Execute(string.Format("UPDATE Groups SET IsSelected = 1 WHERE GroupID = {0}", groupID));
 
-                foreach (GroupDBItem g in pGroupsOfCurrentHome)
+                foreach (GroupDBItem g in GroupsOfCurrentHome)
                 {
                     g.IsSelected = (g.GroupID == groupID);
                 }
@@ -1099,6 +1096,10 @@ namespace Jalvabex.Mobile.Data
             set
             {
                 /* Update pMobilePacketSerialsDBItemForCurrentHome values */
+                if (pMobilePacketSerialsDBItemForCurrentHome == null)
+                {
+                    pMobilePacketSerialsDBItemForCurrentHome = new MobilePacketSerialsDBItem();
+                }
                 pMobilePacketSerialsDBItemForCurrentHome.HomeID = CurrentHome.HomeID;
                 pMobilePacketSerialsDBItemForCurrentHome.Home = value.Home;
                 pMobilePacketSerialsDBItemForCurrentHome.Groups = value.Groups;
@@ -1163,6 +1164,10 @@ namespace Jalvabex.Mobile.Data
             set
             {
                 /* Update pAccountPacketSerialsDBItem values */
+                if (pAccountPacketSerialsDBItem == null)
+                {
+                    pAccountPacketSerialsDBItem = new AccountPacketSerialsDBItem();
+                }
                 pAccountPacketSerialsDBItem.ID = 1;
                 pAccountPacketSerialsDBItem.Account = value.Account;
                 pAccountPacketSerialsDBItem.Homes = value.Homes;
@@ -1203,6 +1208,7 @@ namespace Jalvabex.Mobile.Data
                 {
                     database.Execute ("DELETE FROM MeteringCategories");
                     database.InsertAll (value);
+                    pMeteringCategories = null;
                 }
             }
         }
