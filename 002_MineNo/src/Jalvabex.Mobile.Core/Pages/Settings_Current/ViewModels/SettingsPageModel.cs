@@ -176,9 +176,9 @@ namespace Jalvabex.Mobile.PageModels
                         }
                     }
                 }
-                catch (Exception x)
+                catch (Exception)
                 {
-                    throw x;
+                    Result = false;
                 }
                 finally
                 {
