@@ -309,7 +309,7 @@ namespace Jalvabex.Mobile.Core.UDPHandling
             command.Header.SourceEndpoint = 0x00;
             command.Header.DestinationEndpoint = 0x00;
             command.Header.CommandID = 0xA1;//JOIN
-            if (command.Join.JoinRequest == null) { command.Join.JoinRequest = new HACommand_Join_JoinRequest(sSID, securityType, encryptionType, key); }
+            command.Join.JoinRequest = new HACommand_Join_JoinRequest(sSID, securityType, encryptionType, key);
             command.Join.SubCommand = 0x03;//JOIN
 
             bool successfulSend = false;
