@@ -88,6 +88,7 @@ namespace Jalvabex.Mobile.Core.Controls
       MapForOff = "#0000FF=" + MineNolication.SelectedListViewBackgroundColorAsHex + ";#231f20=" + ResourceDictionaryHelper.Instance.CustomerColorAsHex + ResourceDictionaryHelper.Instance.CustomerColorTransparency + ";#000000=" + ResourceDictionaryHelper.Instance.CustomerColorAsHex + ResourceDictionaryHelper.Instance.CustomerColorTransparency;
       lblText.TextColor = Color.White;
       lyGrid.BackgroundColor = ResourceDictionaryHelper.Instance.CustomerColor;
+      imgCheckbox.ColorMapping = IsSelected ? MapForOn : MapForOff;
     }
   }
 }
