@@ -73,7 +73,7 @@ namespace Jalvabex.Mobile.Core.Pages
 			PickerForStartDate.Format = Utils.IsEnglish() ? "MM/dd/yy" : "dd/MM/yy";
 
 			PickerForDate.MinimumDate = PickerForStartDate.Date;
-			PickerForDate.MaximumDate = PickerForStartDate.Date;
+			PickerForDate.MaximumDate = DateTime.Now;
 			PickerForDate.Date = PickerForStartDate.Date;
 			PickerForDate.DateSelected += OnPickerForDateSelected;
 			PickerForDate.Format = PickerForStartDate.Format;
@@ -197,6 +197,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
 		private async void OnPickerForStartDateSelected(object sender, DateChangedEventArgs e)
 		{
+			PickerForDate.MinimumDate = PickerForStartDate.Date;
 			switch (SelectedOption)
 			{
 				case 2:
