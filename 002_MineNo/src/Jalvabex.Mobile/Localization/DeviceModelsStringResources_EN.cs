@@ -221,7 +221,7 @@ namespace Jalvabex.Mobile.Localization
       }
       public override string ModelCategoryName_DVRCCTVConfirmationMessageMain
       {
-         get { return "Antes de continuar, por favor confirmá que el dispositivo se encuentra conectado a la red eléctrica y a la red de internet.\nEl dispositivo deberá tener una luz roja encendida en el frente."; }
+         get { return "Before continuing, please make sure that the device is connected to the power supply and to the internet.\nThe device should have a red light on at the front."; }
       }
       public override string ModelCategoryName_DVRCCTVConfirmationMessageSecondary
       {
@@ -242,7 +242,7 @@ namespace Jalvabex.Mobile.Localization
       }
       public override string ModelCategoryName_Fensania4500ConfirmationMessageMain
       {
-         get { return "Antes de empezar verificar que el Bluetooth y la Geolocalización de tu dispositivo móvil estén activados.\nEn el teclado de tu Caja de seguridad pulsa el botón “llave” para encender el Bluetooth.\nEs importante que te encuentres a no más de 3 metros de distancia durante el proceso."; }
+         get { return "Before starting, make sure that Bluetooth and Location are turned on on your mobile device.\nOn the keypad of your safe, press the “key” button to turn on Bluetooth.\nIt is important that you stay no more than 3 meters away during the process."; }
       }
       public override string ModelCategoryName_Fensania4500ConfirmationMessageSecondary
       {
