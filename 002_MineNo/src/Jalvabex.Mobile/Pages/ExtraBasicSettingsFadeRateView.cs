@@ -44,13 +44,15 @@ namespace Jalvabex.Mobile.Core.Pages
                 }
                 else
                 {
-                    FadeRateValue = Math.Truncate(FloatHelper.StringToDouble(seFadeRateValue.Text));
-                    if (FadeRateValue > 0 && FadeRateValue < 3)
+                    var fadeRate = Math.Truncate(FloatHelper.StringToDouble(seFadeRateValue.Text));
+                    if (fadeRate > 0 && fadeRate < 3)
                     {
                         await UserDialogsHelper.MessageDialog(StringResources.Instance.ExtraBasicSettings.FadeRateIncorrectValue, "");
+                        seFadeRateValue.Text = FloatHelper.DoubleToString(FadeRateValue);
                     }
                     else
                     {
+                        FadeRateValue = fadeRate;
                         if (FadeRateValue < 0)
                         {
                             seFadeRateValue.Text = "0";
