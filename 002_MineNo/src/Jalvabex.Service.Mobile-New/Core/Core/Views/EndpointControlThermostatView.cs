@@ -168,8 +168,8 @@ namespace Jalvabex.Mobile.Core.Views
 				case FanMode.Middle: FanModeClicked(btnFanMid, null); break;
 				case FanMode.High: FanModeClicked(btnFanHigh, null); break;
 				case FanMode.Auto: FanModeClicked(btnFanAuto, null); break;
-				default: btnFanLow.Unselect();
-					btnFanMid.Unselect();
+				default: btnFanLow?.Unselect();
+					btnFanMid?.Unselect();
 					btnFanHigh.Unselect();
 					btnFanAuto.Unselect();
 					pThermostatControl.FanMode = TheEndpointHelper.FanMode;
@@ -179,8 +179,8 @@ namespace Jalvabex.Mobile.Core.Views
 
 			if ((TheEndpointHelper.Mode == ThermostatMode.Off) && (TheEndpointHelper.Mode == pThermostatControl.Mode) && (TheEndpointHelper.FanMode != pThermostatControl.FanMode))
 			{
-				btnFanLow.Unselect();
-				btnFanMid.Unselect();
+				btnFanLow?.Unselect();
+				btnFanMid?.Unselect();
 				btnFanHigh.Unselect();
 				btnFanAuto.Unselect();
 				pThermostatControl.FanMode = TheEndpointHelper.FanMode;
