@@ -486,8 +486,8 @@ namespace Jalvabex.Mobile.Core.Views
                 IndexForUpdatingFinalValues = 0;
                 this.btnSwitch1.ChangeToOnStatus();
                 this.btnSwitch2.ChangeToOffStatus();
-                this.btnSwitch3.ChangeToOffStatus();
-                this.btnSwitch4.ChangeToOffStatus();
+                this.btnSwitch3?.ChangeToOffStatus();
+                this.btnSwitch4?.ChangeToOffStatus();
                 lblButtonTypesTitle.Text = string.Format(StringResources.Instance.DevicesPage.ConfigureHPA4302_SelectButtonTypeActionForSwitch, 1);
             }
             else if (sender == btnSwitch2)
@@ -495,8 +495,8 @@ namespace Jalvabex.Mobile.Core.Views
                 IndexForUpdatingFinalValues = 3;
                 this.btnSwitch1.ChangeToOffStatus();
                 this.btnSwitch2.ChangeToOnStatus();
-                this.btnSwitch3.ChangeToOffStatus();
-                this.btnSwitch4.ChangeToOffStatus();
+                this.btnSwitch3?.ChangeToOffStatus();
+                this.btnSwitch4?.ChangeToOffStatus();
                 lblButtonTypesTitle.Text = string.Format(StringResources.Instance.DevicesPage.ConfigureHPA4302_SelectButtonTypeActionForSwitch, 2);
             }
             else if (sender == btnSwitch3)
@@ -505,7 +505,7 @@ namespace Jalvabex.Mobile.Core.Views
                 this.btnSwitch1.ChangeToOffStatus();
                 this.btnSwitch2.ChangeToOffStatus();
                 this.btnSwitch3.ChangeToOnStatus();
-                this.btnSwitch4.ChangeToOffStatus();
+                this.btnSwitch4?.ChangeToOffStatus();
                 lblButtonTypesTitle.Text = string.Format(StringResources.Instance.DevicesPage.ConfigureHPA4302_SelectButtonTypeActionForSwitch, 3);
             }
             else if (sender == btnSwitch4)
@@ -659,7 +659,7 @@ namespace Jalvabex.Mobile.Core.Views
             bool isValid = false;
             int indexSwitch = 0;
 
-            for (int i = 0; i <= 3; i += 3)
+            for (int i = 0; i <= 9; i += 3)
             {
                 indexSwitch++;
                 if (FinalValues[i] == BUTTON_PUSH_REMOTE_SCENE)
