@@ -625,6 +625,8 @@ namespace Jalvabex.Mobile.Core.ViewModels
         {
             if (MineNolication.Database.SV_CanRunGetDataPacket)
             {
+				lock (LockerForListOfEndpoints)
+				{
 				foreach (EndpointCellViewModel endp in lvEndpointsItems)
 				{
 					if (endp.EndpointID == idAndvalues.EndpointID)
@@ -633,6 +635,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                         break;
 					}
                 }
+				}
             }
         }
 
@@ -1265,6 +1268,8 @@ namespace Jalvabex.Mobile.Core.ViewModels
 		/// </summary>
 		void RefreshDevicesOfCurrentHome()
 		{
+			lock (LockerForListOfEndpoints)
+			{
 			foreach (var endpM in lvEndpointsItems)
 			{
 				var deviceItem = MineNolication.Database.DevicesOfCurrentHome.Find((DeviceDBItem d) => d.DeviceID == endpM.DeviceID);
@@ -1274,6 +1279,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 					endpM.SetEndpointToOnlineOffline(deviceItem.IsOnline);
 				}
             }
+			}
 		}
 
 		/// <summary>
@@ -1283,6 +1289,8 @@ namespace Jalvabex.Mobile.Core.ViewModels
 		{
 			lvEndpointsItemsWasModified = false;
 			var aEndpoints = MineNolication.Database.DataPacketEndpointsOfCurrentHome;
+			lock (LockerForListOfEndpoints)
+			{
 			lvEndpointsItems.Clear ();
 			foreach (var endpDB in aEndpoints)
             {
@@ -1330,6 +1338,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 					}
 				}
             }
+			}
 		}
 
 		/// <summary>
@@ -1340,6 +1349,8 @@ namespace Jalvabex.Mobile.Core.ViewModels
 			var AllEndpointValues = MineNolication.Database.EndpointValuesOfCurrentHome;
 			if (AllEndpointValues != null && AllEndpointValues.Count > 0)
 			{
+				lock (LockerForListOfEndpoints)
+				{
 				foreach (var endp in lvEndpointsItems)
 				{
 					var endpDB = AllEndpointValues.Find((EndpointValues edb) => edb.EndpointID == endp.EndpointID);
@@ -1349,6 +1360,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 						endp.UpdateEndpointValues(true, endpDB.Values, "", false);
                     }
                 }                 
+				}
 			}
         }
 
