@@ -479,7 +479,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 		private int GetMonthIndex(string month)
 		{
 			var monthNames = LanguageHelper.ToRealCultureInfo(StringResources.Instance.LanguageCode).DateTimeFormat.MonthNames;
-			return Array.IndexOf(monthNames, month) + 1;
+			return Array.FindIndex(monthNames, m => string.Equals(m, month, StringComparison.CurrentCultureIgnoreCase)) + 1;
 		}
 
 		public async Task<String> RetrieveEntryExitEventsForSelectedEndpointID(DateTime dateFrom, DateTime dateTo)
