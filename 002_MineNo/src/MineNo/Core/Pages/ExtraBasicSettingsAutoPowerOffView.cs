@@ -35,6 +35,7 @@ namespace Jalvabex.Mobile.Core.Pages
                 else
                 {
                     double value = Math.Truncate(FloatHelper.StringToDouble(seTimeValue.Text));
+                    seTimeValue.Text = value.ToString("F0");
 
                     if (value > 0 && value < 3)
                     {
@@ -100,6 +101,7 @@ namespace Jalvabex.Mobile.Core.Pages
                 {
                     seTimeValue.Text = "0";
                 }
+                seTimeValue.Text = Math.Truncate(FloatHelper.StringToDouble(seTimeValue.Text)).ToString("F0");
                 if (piComboTime.SelectedIndex.Equals(piComboTime.Items.IndexOf(StringResources.Instance.DevicesPage.Seconds)) && Int32.Parse(seTimeValue.Text) > 60)
                 {
                     seTimeValue.Text = "60";
