@@ -191,6 +191,7 @@ namespace Jalvabex.Mobile.Core.Pages
                     string labelmsg = theimgbtn == imgLoginWithFacebook ? StringResources.Instance.WelcomePage.SocialLoginWithFacebook : StringResources.Instance.WelcomePage.SocialLoginWithGooglePlus;
                     int loginmethod = theimgbtn == imgLoginWithFacebook ? 2 : 3;
                     await Navigation.PushModalAsync(new SocialLoginPage(labelmsg, loginmethod));
+                    theimgbtn.IsEnabled = true;
                 });
                 
                 
