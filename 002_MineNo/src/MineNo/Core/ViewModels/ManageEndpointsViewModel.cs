@@ -440,7 +440,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                         {
                             if (success)
                             {
-                                success = await SendCustomCommandWithResponse(customCmd.IsForDevice ? TheEndpoint.DeviceID : 0, customCmd.IsForDevice ? 0 : TheEndpoint.EndpointID, customCmd.CommandID, customCmd.ParametersStr64);
+                                success = await SendCustomCommandWithResponse(customCmd.IsForDevice ? TheEndpoint.DeviceID : 0, customCmd.IsForDevice ? 0 : getEndpointDBItem.EndpointID, customCmd.CommandID, customCmd.ParametersStr64);
                             }
                         }
                     }
