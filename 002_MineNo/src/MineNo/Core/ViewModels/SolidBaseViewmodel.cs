@@ -245,6 +245,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 				if (success)
 				{
 					List<FirmwareInformationDBItem> fwInfoList = new List<FirmwareInformationDBItem>();
+					if (null != response.Firmwares)
 					foreach(FirmwareInformation fwInfoContractObject in response.Firmwares)
 					{
 						FirmwareInformationDBItem fwInfoItem = new FirmwareInformationDBItem();
