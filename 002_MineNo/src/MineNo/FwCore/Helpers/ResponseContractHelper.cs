@@ -1,3 +1,4 @@
+using System.Linq;
 using Jalvabex.Foundation.Services;
 
 namespace Jalvabex.Mobile.Helpers
@@ -49,7 +50,7 @@ namespace Jalvabex.Mobile.Helpers
                 return false;
             }
 
-            if (response.Messages[0]?.Code != errorCode)
+            if (response.Messages?.FirstOrDefault()?.Code != errorCode)
             {
                 return false;
             }
