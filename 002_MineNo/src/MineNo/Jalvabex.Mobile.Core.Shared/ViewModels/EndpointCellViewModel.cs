@@ -336,6 +336,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 
                 case EndpointType.SafeLock:
                 MineNo.Ble.BLEInterface.Singleton().ScanForDevices(TryToUnlock, null);
+                IsRunningCommand = false;
                 break;
 
             }
@@ -554,6 +555,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                 }
                 break;
 
+                case AckStatusTypeResponse.Nak:
                 case AckStatusTypeResponse.AckNone:
                 Messages = StringResources.Instance.MainPage.LastCommandNotApplied;
                 OnNewStatusReceived?.Invoke(this, null);
