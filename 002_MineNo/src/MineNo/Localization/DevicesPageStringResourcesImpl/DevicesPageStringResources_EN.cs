@@ -1195,22 +1195,22 @@ namespace Jalvabex.Mobile.Localization
 
         public override string WaitForBLEConnection
         {
-            get { return $"Espera mientras se establece la conexión Bluetooth con tu Caja de Seguridad."; }
+            get { return $"Please wait while the Bluetooth connection with your Safe Lock is established."; }
         }
 
         public override string BLEError
         {
-            get { return $"No fue posible establecer la comunicación Bluetooth con la Caja de Seguridad. Puedes reintentar el proceso o cancelar y volver a intentarlo más tarde.\nIMPORTANTE: para asegurar la conexión Bluetooth deberás encontrarte a no más de 3 metros de distancia de la Caja de Seguridad durante este proceso."; }
+            get { return $"It was not possible to establish the Bluetooth communication with the Safe Lock. You can retry the process or cancel and try again later.\nIMPORTANT: to ensure the Bluetooth connection you must be no more than 3 meters away from the Safe Lock during this process."; }
         }
 
         public override string WeNeedMasterPin
         {
-            get { return $"Para vincular la caja de seguridad necesitamos verificar el código de administrador"; }
+            get { return $"To link the safe lock we need to verify the administrator code"; }
         }
 
         public override string MasterPinError
         {
-            get { return $"NO ES POSIBLE REALIZAR LA VINCULACIÓN CON LA CAJA DE SEGURIDAD.\nEl código que ingresaste no coincide con el código de seguridad registrado en la caja."; }
+            get { return $"IT IS NOT POSSIBLE TO LINK THE SAFE LOCK.\nThe code you entered does not match the security code registered in the safe lock."; }
         }
 
         public override string Sound
@@ -1220,17 +1220,17 @@ namespace Jalvabex.Mobile.Localization
 
         public override string SynchronizingSafeLock
         {
-            get { return $"Estamos sincronizando los datos de tu Caja de Seguridad con tu cuenta Fensania Connect.\nEsta operación puede tardar unos minutos"; }
+            get { return $"We are synchronizing the data of your Safe Lock with your Fensania Connect account.\nThis operation may take a few minutes"; }
         }
 
         public override string CongratulationSafeLock
         {
-            get { return $"Felicitaciones tu Caja de Seguridad fue vinculada con éxito."; }
+            get { return $"Congratulations, your Safe Lock was successfully linked."; }
         }
 
         public override string CheckBluetoothAndLocation
         {
-            get { return $"Para continar verifica que el Bluetooth y la Geolocalización de tu dispositivo móvil estén activos.\nLuego pulsa el botón “llave” para activar el Bluetooth de la Caja de Seguridad."; }
+            get { return $"To continue, verify that the Bluetooth and Location of your mobile device are enabled.\nThen press the “key” button to enable the Bluetooth of the Safe Lock."; }
         }
     }
 }
