@@ -211,10 +211,10 @@ namespace Jalvabex.Mobile.DeviceModels
             }
             else
             {
-                byte mode = Convert.ToByte(GetEndpointValueInt(EndpointValueType.ThermostatMode));
+                byte mode = Convert.ToByte(GetEndpointValueInt(EndpointValueType.ThermostatMode, 0, valuesInParams));
                 if (mode == 255) { mode = HVACMode.Off; }
-                byte fanMode = Convert.ToByte(GetEndpointValueInt(EndpointValueType.ThermostatFanMode));
-                double desiredTempCelsius = GetEndpointValueDouble(EndpointValueType.ThermostatDesiredTempC);
+                byte fanMode = Convert.ToByte(GetEndpointValueInt(EndpointValueType.ThermostatFanMode, 0, valuesInParams));
+                double desiredTempCelsius = GetEndpointValueDouble(EndpointValueType.ThermostatDesiredTempC, 0, valuesInParams);
 
                 if (mode == pMode && fanMode == pFanMode && desiredTempCelsius == pDesiredTempC)
                 {
@@ -235,7 +235,7 @@ namespace Jalvabex.Mobile.DeviceModels
             listOfValues.Add(ev);
             ev = new EndpointValue { ValueType = EndpointValueType.ThermostatFanMode, Value = fanMode.ToString() };
             listOfValues.Add(ev);
-            ev = new EndpointValue { ValueType = EndpointValueType.ThermostatDesiredTempC, Value = desiredTempC.ToString() };
+            ev = new EndpointValue { ValueType = EndpointValueType.ThermostatDesiredTempC, Value = desiredTempC.ToString(CultureInfo.InvariantCulture) };
             listOfValues.Add(ev);
 
             return listOfValues;
