@@ -411,7 +411,10 @@ namespace Jalvabex.Mobile.Core.UDPHandling
 							LastSequenceNumber = responseCommand.Header.SequenceNumber;
 
 							NewCodecReceivedEventArgs newCodecObj = new NewCodecReceivedEventArgs();
-							newCodecObj.DeviceID = TheDevIPInfo.DeviceID;
+							if (TheDevIPInfo != null)
+							{
+								newCodecObj.DeviceID = TheDevIPInfo.DeviceID;
+							}
 							newCodecObj.Codec = responseCommand.ILearnDataRsp.Codec;
 
 							OnNewCodecReceived(this, newCodecObj);
