@@ -129,6 +129,27 @@ namespace Jalvabex.Foundation.Common.WebServices
 
                 string ResStr = await Result?.Content?.ReadAsStringAsync();
 
+                if ((int)Result.StatusCode == 500)
+                {
+                    JsonRemoteExceptionWrapped redExceptionWrapped = JsonConvert.DeserializeObject<JsonRemoteExceptionWrapped>(ResStr);
+                    if (redExceptionWrapped == null || redExceptionWrapped.Exception == null)
+                    {
+                        JsonRemoteException redException = JsonConvert.DeserializeObject<JsonRemoteException>(ResStr);
+                        if (redException == null || ((redException.ClassName == null) && (redException.Message == null)))
+                            throw new Exception("Remote server returned unexpected status code " + Result.StatusCode);
+                        else
+                            throw new WSRemoteException(redException.ClassName, redException.Message);
+                    }
+                    else
+                    {
+                        throw new WSRemoteException(redExceptionWrapped.Exception.ClassName, redExceptionWrapped.Exception.Message);
+                    }
+                }
+                else if ((int)Result.StatusCode != 200)
+                {
+                    throw new Exception("Remote server returned unexpected status code " + Result.StatusCode);
+                }
+
                 return ResStr;
             }
         }
