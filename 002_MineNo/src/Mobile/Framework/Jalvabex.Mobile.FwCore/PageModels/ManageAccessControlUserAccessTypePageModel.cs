@@ -417,7 +417,7 @@ namespace Jalvabex.Mobile.PageModels
                 this.TimeFrom = DateTimeDTHelper.TimeDTToTimeSpan(slot.TimeFrom);
                 this.TimeTo = DateTimeDTHelper.TimeDTToTimeSpan(slot.TimeTo);
 
-                this.SelectedItemForTemporaryDays = (this.DateTo - this.DateFrom).Days + 2;
+                this.SelectedItemForTemporaryDays = (this.DateTo - this.DateFrom).Days + 1;
 
                 this.CanChangeDateFrom = true;
             }
