@@ -301,7 +301,7 @@ namespace Jalvabex.Mobile.Core.Pages
 			{
 				this.CanClosePage = false;
 
-				if (lyAdvancedCfgFromModel != null)
+				if (lyAdvancedCfgFromModel != null && lyAdvancedCfgFromModel.ViewCanBeDisplayed)
 				{
 					OnSelectionButtonClicked(this.btnBasicInformation);
 				}
