@@ -384,7 +384,7 @@ namespace Jalvabex.Mobile.Core.Pages
             {
                 if (await UserDialogsHelper.ConfirmDialog(StringResources.Instance.Common.Retry, StringResources.Instance.Common.CloudErrorOperation, StringResources.Instance.Common.Retry, ""))
                 {
-                    await ConfirmOperation();
+                    Result = await ConfirmOperation();
                 }
             }
             return Result;
