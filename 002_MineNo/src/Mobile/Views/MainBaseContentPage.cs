@@ -117,15 +117,7 @@ namespace Jalvabex.Mobile.Core.Pages
 
         protected override bool OnBackButtonPressed()
             {
-            Task cancelTask = this.PageBeingClosedByCancel();
-            while (!cancelTask.IsCompleted)
-                {
-                }
-
-            Task closeTask = this.CloseThisPage();
-            while (!closeTask.IsCompleted)
-                {
-                }
+            this.OnToolbarBackButtonClicked(this, EventArgs.Empty);
 
             return true;
             }
