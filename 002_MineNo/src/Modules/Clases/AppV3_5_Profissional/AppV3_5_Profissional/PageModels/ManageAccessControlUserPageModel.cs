@@ -555,7 +555,7 @@ namespace Jalvabex.Mobile.PageModels
                     {
                         this.DoorLocks = new List<AccessControlSlot>();
                     }
-                    var tmpDL = this.DoorLocks.Find(dl => dl.AccessControlSlotID == configuredDoorlockInformation.AccessControlSlotID);
+                    var tmpDL = this.DoorLocks.Find(dl => dl.EndpointID == endp.Item1);
                     bool isNew = tmpDL == null;
                     if (tmpDL == null)
                     {
@@ -720,6 +720,7 @@ namespace Jalvabex.Mobile.PageModels
                         UserDialogs.Instance.HideLoading();
                         if (await UserDialogsHelper.ConfirmDialog(StringResources.Instance.Common.Retry, StringResources.Instance.Common.CloudErrorOperation, StringResources.Instance.Common.Retry, ""))
                             await ConfirmOperation();
+                        return;
                     }
                 }
                 var AccessControlUserRequest = new AccessControlUser();
@@ -746,7 +747,7 @@ namespace Jalvabex.Mobile.PageModels
                     }
                 }
                 AccessControlUserRequest.DoorLocks = this.DoorLocks;
-                if (AccessControlUserRequest.DoorLocks?.Count < 0)
+                if (AccessControlUserRequest.DoorLocks?.Count > 0)
                 {
                     foreach (var i in AccessControlUserRequest.DoorLocks)
                     {
