@@ -114,7 +114,8 @@ namespace Jalvabex.Mobile.Core.Views
                         || EndpointType == EndpointType.Dimmer
                         || EndpointType == EndpointType.IASSensor
                         || EndpointType == EndpointType.DoorLock
-                        || EndpointType == EndpointType.Camera)
+                        || EndpointType == EndpointType.Camera
+                        || EndpointType == EndpointType.SafeLock)
                 {
                     SetBinding(IsOnValueProperty, "IsOnValue");
                 }
