@@ -217,6 +217,11 @@ namespace Jalvabex.Mobile.Core.Views
             foreach (var item in plvOfItems)
             {
                 item.IsChecked = item.ID == selectedID;
+                if (item.IsChecked)
+                {
+                    SelectedID = item.ID;
+                    SelectedText = item.Text;
+                }
             }
 
             //select first one automatically
