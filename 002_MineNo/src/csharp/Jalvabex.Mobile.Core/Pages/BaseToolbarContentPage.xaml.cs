@@ -147,7 +147,7 @@ namespace Jalvabex.Mobile.Core.Pages
             }
             else
             {
-                DismissPage().Wait();
+                Device.BeginInvokeOnMainThread(async () => await DismissPage());
             }
             return true;
         }
