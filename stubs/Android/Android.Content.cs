@@ -24,6 +24,8 @@ namespace Android.Content
 
         public virtual Res.Resources Resources => Res.Resources.System;
         public virtual PM.PackageManager PackageManager => PM.PackageManager.Instance;
+        // The app declares no icon resource (it has no drawables), so its icon id is 0.
+        public virtual PM.ApplicationInfo ApplicationInfo => new PM.ApplicationInfo();
         public virtual string PackageName => "com.fensania.connect";
         public virtual Java.Lang.Object GetSystemService(string name) => systemServices.TryGetValue(name, out var service) ? service : null;
         public virtual PM.Permission CheckSelfPermission(string permission) => PM.Permission.Granted;
@@ -174,6 +176,11 @@ namespace Android.Content.PM
     public class PackageInfo : Java.Lang.Object
     {
         public string VersionName { get; internal set; }
+    }
+
+    public class ApplicationInfo : Java.Lang.Object
+    {
+        public int Icon { get; set; }
     }
 
     public class PackageManager : Java.Lang.Object

@@ -118,7 +118,7 @@ namespace MineNo.Droid
                 builder.SetContentIntent(pendingIntent);
                 builder.SetContentTitle(title);
                 builder.SetContentText(Text);
-                builder.SetSmallIcon(2130837695);
+                builder.SetSmallIcon(ApplicationInfo.Icon);
 
                 builder.SetSound(Android.Media.RingtoneManager.GetDefaultUri(Android.Media.RingtoneType.Notification));
 
