@@ -127,7 +127,7 @@ namespace Jalvabex.Mobile.Views
 
     public void ShowDeleteUnlinkButton(bool showDelete)
     {
-      lyMain.ColumnDefinitions[3].Width = showDelete ? 45 : 0;
+      lyMain.ColumnDefinitions[3].Width = 45;
       imgDelete.Svg = showDelete ? "res:Images.Delete.svg" : "res:Images.Unlink.svg";
     }
 
