@@ -104,7 +104,7 @@ namespace Jalvabex.Mobile.ViewModels
 			get => mTextHorizontalOptions;
 			set
 			{
-				if (mTextHorizontalOptions == value) return;
+				if (mTextHorizontalOptions.Equals(value)) return;
 				mTextHorizontalOptions = value;
 				OnPropertyChanged(nameof(TextHorizontalOptions));
 			}
