@@ -574,6 +574,7 @@ namespace Jalvabex.Mobile.PageModels
                 // Convert each item in the list into from the contract entitiy into a DB entity
                 List<FirmwareInformationDBItem> listOfFirmwareInformationDBItems = new List<FirmwareInformationDBItem>();
 
+                if (response.Firmwares != null)
                 foreach (var item in response.Firmwares)
                 {
                     FirmwareInformationDBItem itemToAdd = new FirmwareInformationDBItem();
