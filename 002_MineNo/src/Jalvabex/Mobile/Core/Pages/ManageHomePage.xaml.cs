@@ -357,6 +357,7 @@ namespace Jalvabex.Mobile.Core.Pages
         private async Task<bool> ConfirmOperation()
         {
             bool Result = false;
+            string previousDescription = pHome.Description;
             var WaitingDlg = UserDialogs.Instance.Loading();
             WaitingDlg.Title = StringResources.Instance.Common.PleaseWait;
             WaitingDlg.Show();
@@ -384,6 +385,8 @@ namespace Jalvabex.Mobile.Core.Pages
             }
             finally
             {
+                if (!Result)
+                    pHome.Description = previousDescription;
                 WaitingDlg.Hide();
             }
 
