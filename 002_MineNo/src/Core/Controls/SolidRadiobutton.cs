@@ -92,6 +92,7 @@ namespace Jalvabex.Mobile.Core.Controls
             MapForOff = "#0000FF=" + MineNolication.SelectedListViewBackgroundColorAsHex + ";#FF0000=" + ResourceDictionaryHelper.Instance.CustomerColorAsHex + ResourceDictionaryHelper.Instance.CustomerColorTransparency + ";#000000=" +ResourceDictionaryHelper.Instance.CustomerColorAsHex + ResourceDictionaryHelper.Instance.CustomerColorTransparency;
             lblText.TextColor = Color.White;
             lyGrid.BackgroundColor = ResourceDictionaryHelper.Instance.CustomerColor;
+            imgCheckbox.ColorMapping = IsSelected ? MapForOn : MapForOff;
         }
 
         public void SetBackgroundColor(Color backgroundColor, Color textColor, string mapForOn = null, string mapForOff = null)
@@ -106,6 +107,7 @@ namespace Jalvabex.Mobile.Core.Controls
             }
             lblText.TextColor = textColor;
             lyGrid.BackgroundColor = backgroundColor;
+            imgCheckbox.ColorMapping = IsSelected ? MapForOn : MapForOff;
         }
     }
 }
