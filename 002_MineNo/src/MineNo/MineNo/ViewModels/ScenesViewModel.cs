@@ -568,7 +568,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                     vals.Values.Clear();
                     vals.Values.Add(new EndpointValue() { ValueType = EndpointValueType.ThermostatMode, Value = mode.ToString() });
                     vals.Values.Add(new EndpointValue() { ValueType = EndpointValueType.ThermostatFanMode, Value = fanmode.ToString() });
-                    vals.Values.Add(new EndpointValue() { ValueType = EndpointValueType.ThermostatDesiredTempC, Value = setpoint.ToString() });
+                    vals.Values.Add(new EndpointValue() { ValueType = EndpointValueType.ThermostatDesiredTempC, Value = setpoint.ToString(System.Globalization.CultureInfo.InvariantCulture) });
                     added = true;
                     break;
                 }
@@ -580,7 +580,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
                 vals.Values = new List<EndpointValue>();
                 vals.Values.Add(new EndpointValue() { ValueType = EndpointValueType.ThermostatMode, Value = mode.ToString() });
                 vals.Values.Add(new EndpointValue() { ValueType = EndpointValueType.ThermostatFanMode, Value = fanmode.ToString() });
-                vals.Values.Add(new EndpointValue() { ValueType = EndpointValueType.ThermostatDesiredTempC, Value = setpoint.ToString() });
+                vals.Values.Add(new EndpointValue() { ValueType = EndpointValueType.ThermostatDesiredTempC, Value = setpoint.ToString(System.Globalization.CultureInfo.InvariantCulture) });
                 TheScene.EndpointValues.Add(vals);
             }
             SetEndpointsOfScene();
