@@ -112,12 +112,14 @@ namespace MineNo.Tests
             }
         }
 
-        [Fact]
-        public void AutoPowerOffOfAnEndpointIsSetOnTheDevice()
+        [Theory]
+        [InlineData("30", "30")]
+        [InlineData("5.5", "5")]
+        public void AutoPowerOffOfAnEndpointIsSetOnTheDevice(string typed, string seconds)
         {
             using var session = new AppSession();
             SeedHome(session);
-            var screen = Run(session, "pick Devices", "pick Lamp", "tap imgEdit", "type 0 30", "tap imgConfirm", "wait 2");
+            var screen = Run(session, "pick Devices", "pick Lamp", "tap imgEdit", "type 0 " + typed, "tap imgConfirm", "wait 2");
 
             Assert.Contains("SolidLabelSmall \"Auto power off:\"", screen);
             Assert.Contains("== SettingsDevicesPage ==", After(screen, "wait 2"));
@@ -125,9 +127,21 @@ namespace MineNo.Tests
             {
                 var s = session.Cloud.State;
                 var lamp = Named(s.Endpoints, "Lamp");
-                Assert.Equal("30", (string)lamp["Parameters"].First(p => (string)p["Name"] == "AutopowerOff")["Value"]);
-                Assert.Contains(s.UsageRecords, r => r.EndpointID == (long)lamp["EndpointID"] && r.Text == "Auto off after 30");
+                Assert.Equal(seconds, (string)lamp["Parameters"].First(p => (string)p["Name"] == "AutopowerOff")["Value"]);
+                Assert.Contains(s.UsageRecords, r => r.EndpointID == (long)lamp["EndpointID"] && r.Text == "Auto off after " + seconds);
             }
+        }
+
+        [Fact]
+        public void UsageRecordsByPeriodShowTheMeteringOfAMonth()
+        {
+            using var session = new AppSession();
+            SeedHome(session);
+            var screen = session.Run(AppSession.SignIn.Concat(new[] { "tap lyUsageRecords", "wait 1", "pick Usage Records By period", "wait 1",
+                "set PickerForMetering January", "wait 2" }).ToArray());
+
+            Assert.DoesNotContain("! exception", After(screen, "set PickerForMetering January"));
+            Assert.Contains("WebView #Browser Date Category kWh", After(screen, "wait 2"));
         }
 
         [Fact]
