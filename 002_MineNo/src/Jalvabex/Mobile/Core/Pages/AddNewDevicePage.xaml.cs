@@ -102,23 +102,23 @@ namespace Jalvabex.Mobile.Core.Pages
                 }
             };
             //--------
-            ((VisualElement)lyCenter.Children[1]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[2]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[3]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[4]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[5]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[6]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[7]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[8]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[9]).IsVisible = false;
-            ((VisualElement)lyCenter.Children[10]).IsVisible = false;
+            lyCenter.Children[1].IsVisible = false;
+            lyCenter.Children[2].IsVisible = false;
+            lyCenter.Children[3].IsVisible = false;
+            lyCenter.Children[4].IsVisible = false;
+            lyCenter.Children[5].IsVisible = false;
+            lyCenter.Children[6].IsVisible = false;
+            lyCenter.Children[7].IsVisible = false;
+            lyCenter.Children[8].IsVisible = false;
+            lyCenter.Children[9].IsVisible = false;
+            lyCenter.Children[10].IsVisible = false;
 
             CurrentView = ViewBeingDisplayed.Basic;
             infoView = new InformationView();
             infoView.SetText(string.Format(StringResources.Instance.DevicesPage.LetsAddANewDevice_Help, MainPageHelper.IsTabletIsPhoneDescription().ToLower()));
-            ((VisualElement)infoView).IsVisible = true;
+            infoView.IsVisible = true;
             infoView.OnMoreInformationButtonClicked += OnInfoViewClicked;
-            SetBottomLayer(infoView, ((VisualElement)infoView).HeightRequest);
+            SetBottomLayer(infoView, infoView.HeightRequest);
             infoView.SetBinding(VisualElement.IsVisibleProperty, "InfoViewIsVisible");
 
             StackLayout mainLayout = new StackLayout()
@@ -136,17 +136,17 @@ namespace Jalvabex.Mobile.Core.Pages
             if (devModelId.Equals("DevCat7"))
             {
                 infoView.IsVisible = false;
-                ((VisualElement)lyCenter.Children[0]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[1]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[2]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[3]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[4]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[5]).IsVisible = true;
-                ((VisualElement)lyCenter.Children[6]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[7]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[8]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[9]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[10]).IsVisible = false;
+                lyCenter.Children[0].IsVisible = false;
+                lyCenter.Children[1].IsVisible = false;
+                lyCenter.Children[2].IsVisible = false;
+                lyCenter.Children[3].IsVisible = false;
+                lyCenter.Children[4].IsVisible = false;
+                lyCenter.Children[5].IsVisible = true;
+                lyCenter.Children[6].IsVisible = false;
+                lyCenter.Children[7].IsVisible = false;
+                lyCenter.Children[8].IsVisible = false;
+                lyCenter.Children[9].IsVisible = false;
+                lyCenter.Children[10].IsVisible = false;
 
                 CurrentView = ViewBeingDisplayed.ScanQR;
 
@@ -160,18 +160,18 @@ namespace Jalvabex.Mobile.Core.Pages
                     {
                         return;
                     }
-                    ((VisualElement)lyCenter.Children[0]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[1]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[2]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[3]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[4]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[5]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[6]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[7]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[8]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[9]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[10]).IsVisible = false;
-                    ((VisualElement)lyCenter.Children[param]).IsVisible = true;
+                    lyCenter.Children[0].IsVisible = false;
+                    lyCenter.Children[1].IsVisible = false;
+                    lyCenter.Children[2].IsVisible = false;
+                    lyCenter.Children[3].IsVisible = false;
+                    lyCenter.Children[4].IsVisible = false;
+                    lyCenter.Children[5].IsVisible = false;
+                    lyCenter.Children[6].IsVisible = false;
+                    lyCenter.Children[7].IsVisible = false;
+                    lyCenter.Children[8].IsVisible = false;
+                    lyCenter.Children[9].IsVisible = false;
+                    lyCenter.Children[10].IsVisible = false;
+                    lyCenter.Children[param].IsVisible = true;
 
                     switch (param)
                     {
@@ -299,32 +299,32 @@ namespace Jalvabex.Mobile.Core.Pages
             }
             else
             {
-                ((VisualElement)lyCenter.Children[0]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[1]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[2]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[3]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[4]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[5]).IsVisible = false;
+                lyCenter.Children[0].IsVisible = false;
+                lyCenter.Children[1].IsVisible = false;
+                lyCenter.Children[2].IsVisible = false;
+                lyCenter.Children[3].IsVisible = false;
+                lyCenter.Children[4].IsVisible = false;
+                lyCenter.Children[5].IsVisible = false;
                 switch (this.CurrentView)
                 {
                     case ViewBeingDisplayed.Basic:
 
                             if (this.devModelId.Equals("DevCat7")){
-                                ((VisualElement)lyCenter.Children[0]).IsVisible = true;
+                                lyCenter.Children[0].IsVisible = true;
                             }
                         if (model.StartRegistrationSelectedDevice())
                         {
                             SetBottomLayerVisibility(false);
                             HideRightButton();
                         }
-                        ((VisualElement)lyCenter.Children[0]).IsVisible = true;
+                        lyCenter.Children[0].IsVisible = true;
 
                         //StartRegistrationSelectedDevice is going to perform the transition in the MessaginCenter, so, there is no need to display anything else here.
                         return;
                     case ViewBeingDisplayed.SelectWifi:
                         if (string.IsNullOrWhiteSpace(model.SelectedWiFiName))
                         {
-                            ((VisualElement)lyCenter.Children[1]).IsVisible = true;
+                            lyCenter.Children[1].IsVisible = true;
                             CurrentView = ViewBeingDisplayed.SelectWifi;
                         }
                         else
@@ -332,11 +332,11 @@ namespace Jalvabex.Mobile.Core.Pages
 
                             if (model.SelectedWiFiRSSI <= 40)
                             {
-                                ((VisualElement)lyCenter.Children[1]).IsVisible = true;
+                                lyCenter.Children[1].IsVisible = true;
                                 if (await UserDialogsHelper.ConfirmDialog("", StringResources.Instance.DevicesPage.LowRSSIPrompt, StringResources.Instance.Common.Continue, StringResources.Instance.Common.Cancel))
                                 {
-                                    ((VisualElement)lyCenter.Children[1]).IsVisible = false;
-                                    ((VisualElement)lyCenter.Children[2]).IsVisible = true;
+                                    lyCenter.Children[1].IsVisible = false;
+                                    lyCenter.Children[2].IsVisible = true;
                                     model.OnWiFiSelectedFinishCicle();
                                     WiFiIcon.ColorMapping = model.SelectedWiFiColorMapping;
                                     FinalWiFiIcon.ColorMapping = model.SelectedWiFiColorMapping;
@@ -344,14 +344,14 @@ namespace Jalvabex.Mobile.Core.Pages
                                 }
                                 else
                                 {
-                                    ((VisualElement)lyCenter.Children[1]).IsVisible = true;
+                                    lyCenter.Children[1].IsVisible = true;
                                     CurrentView = ViewBeingDisplayed.SelectWifi;
                                 }
                             }
                             else
                             {
-                                ((VisualElement)lyCenter.Children[1]).IsVisible = false;
-                                ((VisualElement)lyCenter.Children[2]).IsVisible = true;
+                                lyCenter.Children[1].IsVisible = false;
+                                lyCenter.Children[2].IsVisible = true;
                                 model.OnWiFiSelectedFinishCicle();
                                 WiFiIcon.ColorMapping = model.SelectedWiFiColorMapping;
                                 FinalWiFiIcon.ColorMapping = model.SelectedWiFiColorMapping;
@@ -362,16 +362,16 @@ namespace Jalvabex.Mobile.Core.Pages
                     case ViewBeingDisplayed.EnterPassword:
                         if (model.ValidateWiFiPassword())
                         {
-                            ((VisualElement)lyCenter.Children[3]).IsVisible = true;
+                            lyCenter.Children[3].IsVisible = true;
                             CurrentView = ViewBeingDisplayed.ConfigureDevice;
                         }
                         else
                         {
-                            ((VisualElement)lyCenter.Children[2]).IsVisible = true;
+                            lyCenter.Children[2].IsVisible = true;
                         }
                         break;
                     case ViewBeingDisplayed.ScanQR:
-                        ((VisualElement)lyCenter.Children[3]).IsVisible = true;
+                        lyCenter.Children[3].IsVisible = true;
                         CurrentView = ViewBeingDisplayed.ConfigureDevice;
                         break;
                     default:
@@ -420,26 +420,26 @@ namespace Jalvabex.Mobile.Core.Pages
             }
             else
             {
-                ((VisualElement)lyCenter.Children[0]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[1]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[2]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[3]).IsVisible = false;
+                lyCenter.Children[0].IsVisible = false;
+                lyCenter.Children[1].IsVisible = false;
+                lyCenter.Children[2].IsVisible = false;
+                lyCenter.Children[3].IsVisible = false;
 
-                ((VisualElement)lyCenter.Children[4]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[5]).IsVisible = false;
+                lyCenter.Children[4].IsVisible = false;
+                lyCenter.Children[5].IsVisible = false;
 
                 switch (CurrentView)
                 {
                     case ViewBeingDisplayed.SelectWifi:
-                        ((VisualElement)lyCenter.Children[0]).IsVisible = true;
+                        lyCenter.Children[0].IsVisible = true;
                         CurrentView = ViewBeingDisplayed.Basic;
                         break;
                     case ViewBeingDisplayed.EnterPassword:
-                        ((VisualElement)lyCenter.Children[1]).IsVisible = true;
+                        lyCenter.Children[1].IsVisible = true;
                         CurrentView = ViewBeingDisplayed.SelectWifi;
                         break;
                     case ViewBeingDisplayed.ConfigureDevice:
-                        ((VisualElement)lyCenter.Children[2]).IsVisible = true;
+                        lyCenter.Children[2].IsVisible = true;
                         CurrentView = ViewBeingDisplayed.EnterPassword;
                         break;
                     case ViewBeingDisplayed.ScanQR:
@@ -480,17 +480,17 @@ namespace Jalvabex.Mobile.Core.Pages
             await Task.Delay(1);
             if (CanRegister)
             {
-                ((VisualElement)lyCenter.Children[0]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[1]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[2]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[3]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[4]).IsVisible = true;
-                ((VisualElement)lyCenter.Children[5]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[6]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[7]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[8]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[9]).IsVisible = false;
-                ((VisualElement)lyCenter.Children[10]).IsVisible = false;
+                lyCenter.Children[0].IsVisible = false;
+                lyCenter.Children[1].IsVisible = false;
+                lyCenter.Children[2].IsVisible = false;
+                lyCenter.Children[3].IsVisible = false;
+                lyCenter.Children[4].IsVisible = true;
+                lyCenter.Children[5].IsVisible = false;
+                lyCenter.Children[6].IsVisible = false;
+                lyCenter.Children[7].IsVisible = false;
+                lyCenter.Children[8].IsVisible = false;
+                lyCenter.Children[9].IsVisible = false;
+                lyCenter.Children[10].IsVisible = false;
                 CurrentView = ViewBeingDisplayed.Final;
                 HideAllButtons();
                 model.StartRegisteringDevice();

@@ -45,26 +45,26 @@ namespace Jalvabex.Mobile.Core.Pages
             bool bottomLayoutVisibility = false;
             if (catalogUpdateRequired)
             {
-                ((VisualElement)lyMain.Children[0]).IsVisible = true;
-                ((VisualElement)lyMain.Children[1]).IsVisible = false;
-                ((VisualElement)lyMain.Children[2]).IsVisible = false;
+                lyMain.Children[0].IsVisible = true;
+                lyMain.Children[1].IsVisible = false;
+                lyMain.Children[2].IsVisible = false;
             }
             else
             {
-                ((VisualElement)lyMain.Children[0]).IsVisible = false;
+                lyMain.Children[0].IsVisible = false;
 
                 //If only one option then simply continue to next page
                 if (model.lvRegisteredDeviceModelCategories.Count == 1)
                 {
                     model.OnDeviceModelSelected(model.lvRegisteredDeviceModelCategories[0]);
-                    ((VisualElement)lyMain.Children[1]).IsVisible = false;
-                    ((VisualElement)lyMain.Children[2]).IsVisible = true;
+                    lyMain.Children[1].IsVisible = false;
+                    lyMain.Children[2].IsVisible = true;
                     bottomLayoutVisibility = true;
                 }
                 else
                 {
-                    ((VisualElement)lyMain.Children[1]).IsVisible = true;
-                    ((VisualElement)lyMain.Children[2]).IsVisible = false;
+                    lyMain.Children[1].IsVisible = true;
+                    lyMain.Children[2].IsVisible = false;
                 }
             }
 
@@ -134,20 +134,20 @@ namespace Jalvabex.Mobile.Core.Pages
 
         public void FinishFirmwareCatalogUpdate()
         {
-            ((VisualElement)lyMain.Children[0]).IsVisible = false;
+            lyMain.Children[0].IsVisible = false;
 
             //If only one option then simply continue to next page
             if (model.lvRegisteredDeviceModelCategories.Count == 1)
             {
                 model.OnDeviceModelSelected(model.lvRegisteredDeviceModelCategories[0]);
-                ((VisualElement)lyMain.Children[1]).IsVisible = false;
-                ((VisualElement)lyMain.Children[2]).IsVisible = true;
+                lyMain.Children[1].IsVisible = false;
+                lyMain.Children[2].IsVisible = true;
                 SetBottomLayerVisibility(true);
             }
             else
             {
-                ((VisualElement)lyMain.Children[1]).IsVisible = true;
-                ((VisualElement)lyMain.Children[2]).IsVisible = false;
+                lyMain.Children[1].IsVisible = true;
+                lyMain.Children[2].IsVisible = false;
             }
         }
 
@@ -161,7 +161,7 @@ namespace Jalvabex.Mobile.Core.Pages
         protected override bool OnBackButtonPressed()
         {
             //This means we are on the confirmation page
-            if (((VisualElement)lyMain.Children[2]).IsVisible )
+            if (lyMain.Children[2].IsVisible )
             {
                 //If this is the only model option then it means that we went from the module selection page, i.e. we need to pop the page
                 if(model.lvRegisteredDeviceModelCategories.Count == 1)
@@ -169,9 +169,9 @@ namespace Jalvabex.Mobile.Core.Pages
 					return base.OnBackButtonPressed();
                 }
 
-                ((VisualElement)lyMain.Children[2]).IsVisible = false;
-                ((VisualElement)lyMain.Children[1]).IsVisible = true;
-                ((VisualElement)lyMain.Children[0]).IsVisible = false;
+                lyMain.Children[2].IsVisible = false;
+                lyMain.Children[1].IsVisible = true;
+                lyMain.Children[0].IsVisible = false;
                 SetBottomLayerVisibility(false);
                 return true;
             }
@@ -181,7 +181,7 @@ namespace Jalvabex.Mobile.Core.Pages
 	    protected override async void OnToolbarBackButtonClicked(object sender, System.EventArgs args)
 	    {
             //This means we are on the confirmation page
-            if (((VisualElement)lyMain.Children[2]).IsVisible)
+            if (lyMain.Children[2].IsVisible)
             {
 
                 //If this is the only model option then it means that we went from the module selection page, i.e. we need to pop the page
@@ -191,9 +191,9 @@ namespace Jalvabex.Mobile.Core.Pages
                     return;
                 }
 
-                ((VisualElement)lyMain.Children[2]).IsVisible = false;
-                ((VisualElement)lyMain.Children[1]).IsVisible = true;
-                ((VisualElement)lyMain.Children[0]).IsVisible = false;
+                lyMain.Children[2].IsVisible = false;
+                lyMain.Children[1].IsVisible = true;
+                lyMain.Children[0].IsVisible = false;
                 SetBottomLayerVisibility(false);
                 return;
             }
@@ -287,9 +287,9 @@ namespace Jalvabex.Mobile.Core.Pages
 		            }
 
 		            mainPage.SetBottomLayerVisibility(true);
-		            ((VisualElement) lyMain.Children[0]).IsVisible = false;
-		            ((VisualElement) lyMain.Children[1]).IsVisible = false;
-		            ((VisualElement) lyMain.Children[2]).IsVisible = true;
+		            lyMain.Children[0].IsVisible = false;
+		            lyMain.Children[1].IsVisible = false;
+		            lyMain.Children[2].IsVisible = true;
 	            });
 
                 ContentView lyModels = new ContentView
