@@ -560,7 +560,7 @@ public SendForgottenPasswordEmail_Out()
 }
 }
 
-    public HomeCloudServiceAdmin_ClientProxy() : base("http://service-host.example:8123/HomeCloudServiceAdmin.svc")
+    public HomeCloudServiceAdmin_ClientProxy() : base("https://service-host.example:8123/HomeCloudServiceAdmin.svc")
 {
 }
 
