@@ -151,6 +151,27 @@ namespace MineNo.Tests
         }
 
         [Fact]
+        public void TheOwnersOwnEntryIsShownAsTheOwnerAndCannotBeDeleted()
+        {
+            using var session = new AppSession();
+            SeedGateway(session, "Front door");
+            lock (session.Cloud.State)
+            {
+                var ana = session.Cloud.State.AccountByEMail(AppSession.EMail);
+                session.Cloud.State.AccessControlUsers[100] = new JObject
+                {
+                    ["AccessControlUserID"] = 100L, ["UserID"] = 1, ["OwnerID"] = ana.AccountID, ["DisplayName"] = "Ana", ["EntryCode"] = "1111",
+                    ["GuestAccountEmail"] = AppSession.EMail, ["HomeIDs"] = new JArray(session.Cloud.State.Homes.Single().HomeID), ["DoorLocks"] = new JArray(),
+                };
+            }
+
+            var screen = session.Run(Commands(AppSession.SignIn, OpenAccessUsers, new[] { "pick 1", "tap imgDelete", "answer Ok", "wait 1" }));
+
+            Assert.Contains("1. This is yours access control account | Entry code: 1111. You have access over all your door locks.", screen);
+            Assert.Single(Users(session));
+        }
+
+        [Fact]
         public void APinOfTheWrongLengthOrAnEmptyNameIsRefused()
         {
             using var session = new AppSession();

@@ -70,14 +70,14 @@ using Foundation.Services;
                         tc.Text = EntityAccountsHelper.FormatAccountName(DBItem.GuestAccountFirstname, DBItem.GuestAccountLastname);
                     else
                         tc.Text = DBItem.GuestAccountEmail;
+                }
 
-                    //  Owner def
-                    if(DBItem.GuestAccountEmail == MineNolication.Database.Account.Email)
-                    {
-                        OwnerID = DBItem.AccessControlUserID;
-                        tc.Text = StringResources.Instance.AccessControlUsersPage.MasterAccessControlUserAccount;
-                        tc.IsBold = true;
-                    }
+                //  Owner def
+                if(DBItem.GuestAccountEmail == MineNolication.Database.Account.Email)
+                {
+                    OwnerID = DBItem.AccessControlUserID;
+                    tc.Text = StringResources.Instance.AccessControlUsersPage.MasterAccessControlUserAccount;
+                    tc.IsBold = true;
                 }
                 tc.Detail = StringResources.Instance.Common.EntryCode + ": " + DBItem.EntryCode + ". ";
                 if(OwnerID == DBItem.AccessControlUserID)
