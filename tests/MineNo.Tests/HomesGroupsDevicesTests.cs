@@ -133,7 +133,7 @@ namespace MineNo.Tests
         }
 
         [Fact]
-        public void UsageRecordsByPeriodShowTheMeteringOfAMonth()
+        public void UsageRecordsByPeriodShowTheRecordsOfAllEndpointsForAMonth()
         {
             using var session = new AppSession();
             SeedHome(session);
@@ -141,7 +141,7 @@ namespace MineNo.Tests
                 "set PickerForMetering January", "wait 2" }).ToArray());
 
             Assert.DoesNotContain("! exception", After(screen, "set PickerForMetering January"));
-            Assert.Contains("WebView #Browser Date Category kWh", After(screen, "wait 2"));
+            Assert.Contains("WebView #Browser Date Endpoint Event", After(screen, "wait 2"));
         }
 
         [Fact]

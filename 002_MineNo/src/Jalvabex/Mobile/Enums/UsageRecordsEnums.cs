@@ -8,6 +8,7 @@ namespace Jalvabex.Mobile.Enums
         ByEndpointID = 1,
         ByWhatsBeingMetered = 3,
         ByEndpointIDForDoorlockEvents = 4,
+        ByPeriod = 6,
         SendReportByEmail = 7
     }
 

@@ -453,6 +453,7 @@ namespace Jalvabex.Mobile.Core.Pages
 					break;
 
 				case 3: //UsageRecordsMeteringCurrentHome:
+				case 6: //UsageRecordsForAllEndpoints:
 					Model.IslyForSendByEmailVisible = false;
 
 					toolBar.SetToolbarTitle(StringResources.Instance.DevicesPage.Metering);
@@ -474,7 +475,10 @@ namespace Jalvabex.Mobile.Core.Pages
 					lyShowUsageRecordsForEndpointIDView.IsVisible = true;
 
 					InfoView.SetText(StringResources.Instance.DevicesPage.UsageRecordsMeteringFooterText);
-					ShowMeteringForCurrentHome(true);
+					if (option == 6)
+						ShowUsageRecordsForAllEndpoints(true);
+					else
+						ShowMeteringForCurrentHome(true);
 					break;
 
 
@@ -583,6 +587,7 @@ namespace Jalvabex.Mobile.Core.Pages
 				case 1:
 				case 3://UsageRecordsMeteringCurrentHome:
 				case 4://DoorlocksUsageRecordsForGivenPeriod:
+				case 6://UsageRecordsForAllEndpoints:
 					if (Model.lvUsageRecordsTypes.Count == 1)
 					{
 						CanClosePage = true;

@@ -161,7 +161,7 @@ namespace Jalvabex.Mobile.Core.ViewModels
 			{
 				CardCellViewModel option = new CardCellViewModel
 				{
-					ID = (int)UsageRecordsType.ByWhatsBeingMetered,
+					ID = (int)UsageRecordsType.ByPeriod,
 					Text = StringResources.Instance.DevicesPage.UsageRecordsByPeriod,
 					SvgIconName = "res:Images.Calendar.svg", UseSvgIcon = true,
 					SvgIconColorMapping = colorMapping
