@@ -811,11 +811,14 @@ namespace Jalvabex.Mobile.Core.ViewModels
                                                 ErrorDuringFirmwareUpgrade = false;
                                                 FirmwareMgr.SetMobileDataEnabled(false);
                                                 FirmwareMgr.UpgradeFirmware(MineNolication.UDP_SolidDeviceLocalIP, FirmwareInfo.FirmwareFileName);
-                                                FirmwareMgr.SetMobileDataEnabled(true);
                                             }
                                             catch (Exception)
                                             {
                                                 ErrorDuringFirmwareUpgrade = true;
+                                            }
+                                            finally
+                                            {
+                                                FirmwareMgr.SetMobileDataEnabled(true);
                                             }
                                         });
                                 }
