@@ -80,7 +80,7 @@ namespace Jalvabex.Foundation.Services {
         }
         
         public HomeCloudDashboardService_ClientProxy() : 
-                base("http://dashboard.example:8123/HomeCloudDashboardService.svc") {
+                base("https://dashboard.example:8123/HomeCloudDashboardService.svc") {
         }
         
         public HomeCloudDashboardService_ClientProxy(string Url) : 
